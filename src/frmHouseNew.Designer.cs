@@ -1,0 +1,1106 @@
+namespace HouseAgentCS
+{
+    partial class frmHouseNew
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            Infragistics.Win.ValueListItem valueListItem1 = new Infragistics.Win.ValueListItem();
+            Infragistics.Win.ValueListItem valueListItem2 = new Infragistics.Win.ValueListItem();
+            Infragistics.Win.ValueListItem valueListItem3 = new Infragistics.Win.ValueListItem();
+            this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel3 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel5 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel6 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel7 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel8 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel9 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel11 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel12 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel13 = new Infragistics.Win.Misc.UltraLabel();
+            this.lblShareReq = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel15 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel16 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraPanel1 = new Infragistics.Win.Misc.UltraPanel();
+            this.gbPerson = new Infragistics.Win.Misc.UltraExpandableGroupBox();
+            this.ultraExpandableGroupBoxPanel5 = new Infragistics.Win.Misc.UltraExpandableGroupBoxPanel();
+            this.txtPersonDesc = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ultraLabel22 = new Infragistics.Win.Misc.UltraLabel();
+            this.txtHandphone = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.txtTelephone = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ultraLabel21 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel20 = new Infragistics.Win.Misc.UltraLabel();
+            this.txtName = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ultraLabel19 = new Infragistics.Win.Misc.UltraLabel();
+            this.btnCancel = new Infragistics.Win.Misc.UltraButton();
+            this.btnSave = new Infragistics.Win.Misc.UltraButton();
+            this.rbHouseDetail = new Infragistics.Win.Misc.UltraExpandableGroupBox();
+            this.ultraExpandableGroupBoxPanel4 = new Infragistics.Win.Misc.UltraExpandableGroupBoxPanel();
+            this.txtHouseMemo = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.rbFacility = new Infragistics.Win.Misc.UltraExpandableGroupBox();
+            this.ultraExpandableGroupBoxPanel3 = new Infragistics.Win.Misc.UltraExpandableGroupBoxPanel();
+            this.ultraLabel18 = new Infragistics.Win.Misc.UltraLabel();
+            this.txtFacilityOther = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.chkIcebox = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.chkWasher = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.chkCableNetwork = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.chkIPTV = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.chkSatelliteNetwork = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.chkAirCondition = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.chkCarport = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.chkRadiator = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.chkGas = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.chkLCDTV = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.chkWaterHeater = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.chkTV = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.chkWideBand = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.chkTelephone = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.chkFiber = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.chkFurniture = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.chkBed = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.chkKTShare = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.chkToilet = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.chkKitchen = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.rbHouse = new Infragistics.Win.Misc.UltraExpandableGroupBox();
+            this.ultraExpandableGroupBoxPanel2 = new Infragistics.Win.Misc.UltraExpandableGroupBoxPanel();
+            this.txtFloor = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
+            this.txtFloorSum = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
+            this.txtBuildYear = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
+            this.txtPrice = new Infragistics.Win.UltraWinEditors.UltraCurrencyEditor();
+            this.lblPriceUnit = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel23 = new Infragistics.Win.Misc.UltraLabel();
+            this.cbShareReq = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.ultraLabel10 = new Infragistics.Win.Misc.UltraLabel();
+            this.txtArea = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
+            this.cbFitment = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.cbProperty = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.cbHouseType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.txtRequire = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.txtAddress = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.cbCity = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.ultraLabel17 = new Infragistics.Win.Misc.UltraLabel();
+            this.rbBase = new Infragistics.Win.Misc.UltraExpandableGroupBox();
+            this.ultraExpandableGroupBoxPanel1 = new Infragistics.Win.Misc.UltraExpandableGroupBoxPanel();
+            this.cbPerson = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.rbHouseUse = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
+            this.ultraLabel4 = new Infragistics.Win.Misc.UltraLabel();
+            this.cbHouseState = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.cbHouseSrc = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.txtHouseCode = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ultraPanel1.ClientArea.SuspendLayout();
+            this.ultraPanel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gbPerson)).BeginInit();
+            this.gbPerson.SuspendLayout();
+            this.ultraExpandableGroupBoxPanel5.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPersonDesc)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtHandphone)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTelephone)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtName)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rbHouseDetail)).BeginInit();
+            this.rbHouseDetail.SuspendLayout();
+            this.ultraExpandableGroupBoxPanel4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtHouseMemo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rbFacility)).BeginInit();
+            this.rbFacility.SuspendLayout();
+            this.ultraExpandableGroupBoxPanel3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtFacilityOther)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkIcebox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkWasher)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkCableNetwork)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkIPTV)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkSatelliteNetwork)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkAirCondition)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkCarport)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkRadiator)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkGas)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkLCDTV)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkWaterHeater)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkTV)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkWideBand)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkTelephone)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkFiber)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkFurniture)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkBed)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkKTShare)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkToilet)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkKitchen)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rbHouse)).BeginInit();
+            this.rbHouse.SuspendLayout();
+            this.ultraExpandableGroupBoxPanel2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtFloor)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtFloorSum)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtBuildYear)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPrice)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbShareReq)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtArea)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbFitment)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbProperty)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbHouseType)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtRequire)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtAddress)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbCity)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rbBase)).BeginInit();
+            this.rbBase.SuspendLayout();
+            this.ultraExpandableGroupBoxPanel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.cbPerson)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rbHouseUse)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbHouseState)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbHouseSrc)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtHouseCode)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // ultraLabel1
+            // 
+            this.ultraLabel1.Location = new System.Drawing.Point(13, 6);
+            this.ultraLabel1.Name = "ultraLabel1";
+            this.ultraLabel1.Size = new System.Drawing.Size(70, 23);
+            this.ultraLabel1.TabIndex = 0;
+            this.ultraLabel1.Text = "房屋编号：";
+            // 
+            // ultraLabel2
+            // 
+            this.ultraLabel2.Location = new System.Drawing.Point(13, 33);
+            this.ultraLabel2.Name = "ultraLabel2";
+            this.ultraLabel2.Size = new System.Drawing.Size(70, 23);
+            this.ultraLabel2.TabIndex = 1;
+            this.ultraLabel2.Text = "置业顾问：";
+            // 
+            // ultraLabel3
+            // 
+            this.ultraLabel3.Location = new System.Drawing.Point(13, 63);
+            this.ultraLabel3.Name = "ultraLabel3";
+            this.ultraLabel3.Size = new System.Drawing.Size(70, 23);
+            this.ultraLabel3.TabIndex = 3;
+            this.ultraLabel3.Text = "房屋面积：";
+            // 
+            // ultraLabel5
+            // 
+            this.ultraLabel5.Location = new System.Drawing.Point(235, 33);
+            this.ultraLabel5.Name = "ultraLabel5";
+            this.ultraLabel5.Size = new System.Drawing.Size(70, 23);
+            this.ultraLabel5.TabIndex = 7;
+            this.ultraLabel5.Text = "房屋来源：";
+            // 
+            // ultraLabel6
+            // 
+            this.ultraLabel6.Location = new System.Drawing.Point(235, 6);
+            this.ultraLabel6.Name = "ultraLabel6";
+            this.ultraLabel6.Size = new System.Drawing.Size(70, 23);
+            this.ultraLabel6.TabIndex = 6;
+            this.ultraLabel6.Text = "房源类型：";
+            // 
+            // ultraLabel7
+            // 
+            this.ultraLabel7.Location = new System.Drawing.Point(235, 7);
+            this.ultraLabel7.Name = "ultraLabel7";
+            this.ultraLabel7.Size = new System.Drawing.Size(70, 23);
+            this.ultraLabel7.TabIndex = 5;
+            this.ultraLabel7.Text = "房屋类型：";
+            // 
+            // ultraLabel8
+            // 
+            this.ultraLabel8.Location = new System.Drawing.Point(235, 63);
+            this.ultraLabel8.Name = "ultraLabel8";
+            this.ultraLabel8.Size = new System.Drawing.Size(70, 23);
+            this.ultraLabel8.TabIndex = 4;
+            this.ultraLabel8.Text = "楼层总数：";
+            // 
+            // ultraLabel9
+            // 
+            this.ultraLabel9.Location = new System.Drawing.Point(13, 7);
+            this.ultraLabel9.Name = "ultraLabel9";
+            this.ultraLabel9.Size = new System.Drawing.Size(70, 23);
+            this.ultraLabel9.TabIndex = 15;
+            this.ultraLabel9.Text = "所在城区：";
+            // 
+            // ultraLabel11
+            // 
+            this.ultraLabel11.Location = new System.Drawing.Point(422, 63);
+            this.ultraLabel11.Name = "ultraLabel11";
+            this.ultraLabel11.Size = new System.Drawing.Size(70, 23);
+            this.ultraLabel11.TabIndex = 13;
+            this.ultraLabel11.Text = "所在楼层：";
+            // 
+            // ultraLabel12
+            // 
+            this.ultraLabel12.Location = new System.Drawing.Point(13, 35);
+            this.ultraLabel12.Name = "ultraLabel12";
+            this.ultraLabel12.Size = new System.Drawing.Size(70, 23);
+            this.ultraLabel12.TabIndex = 12;
+            this.ultraLabel12.Text = "房屋价格：";
+            // 
+            // ultraLabel13
+            // 
+            this.ultraLabel13.Location = new System.Drawing.Point(422, 35);
+            this.ultraLabel13.Name = "ultraLabel13";
+            this.ultraLabel13.Size = new System.Drawing.Size(70, 23);
+            this.ultraLabel13.TabIndex = 11;
+            this.ultraLabel13.Text = "装修标准：";
+            // 
+            // lblShareReq
+            // 
+            this.lblShareReq.Location = new System.Drawing.Point(422, 91);
+            this.lblShareReq.Name = "lblShareReq";
+            this.lblShareReq.Size = new System.Drawing.Size(70, 23);
+            this.lblShareReq.TabIndex = 10;
+            this.lblShareReq.Text = "合租要求：";
+            // 
+            // ultraLabel15
+            // 
+            this.ultraLabel15.Location = new System.Drawing.Point(422, 7);
+            this.ultraLabel15.Name = "ultraLabel15";
+            this.ultraLabel15.Size = new System.Drawing.Size(70, 23);
+            this.ultraLabel15.TabIndex = 9;
+            this.ultraLabel15.Text = "建成年代：";
+            // 
+            // ultraLabel16
+            // 
+            this.ultraLabel16.Location = new System.Drawing.Point(235, 35);
+            this.ultraLabel16.Name = "ultraLabel16";
+            this.ultraLabel16.Size = new System.Drawing.Size(70, 23);
+            this.ultraLabel16.TabIndex = 8;
+            this.ultraLabel16.Text = "房屋产权：";
+            // 
+            // ultraPanel1
+            // 
+            this.ultraPanel1.ClientArea.Controls.Add(this.gbPerson);
+            this.ultraPanel1.ClientArea.Controls.Add(this.btnCancel);
+            this.ultraPanel1.ClientArea.Controls.Add(this.btnSave);
+            this.ultraPanel1.ClientArea.Controls.Add(this.rbHouseDetail);
+            this.ultraPanel1.ClientArea.Controls.Add(this.rbFacility);
+            this.ultraPanel1.ClientArea.Controls.Add(this.rbHouse);
+            this.ultraPanel1.ClientArea.Controls.Add(this.rbBase);
+            this.ultraPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ultraPanel1.Location = new System.Drawing.Point(0, 0);
+            this.ultraPanel1.Name = "ultraPanel1";
+            this.ultraPanel1.Size = new System.Drawing.Size(633, 560);
+            this.ultraPanel1.TabIndex = 16;
+            // 
+            // gbPerson
+            // 
+            this.gbPerson.Controls.Add(this.ultraExpandableGroupBoxPanel5);
+            this.gbPerson.ExpandedSize = new System.Drawing.Size(611, 81);
+            this.gbPerson.Location = new System.Drawing.Point(12, 434);
+            this.gbPerson.Name = "gbPerson";
+            this.gbPerson.Size = new System.Drawing.Size(611, 81);
+            this.gbPerson.TabIndex = 22;
+            this.gbPerson.Text = "业主信息";
+            // 
+            // ultraExpandableGroupBoxPanel5
+            // 
+            this.ultraExpandableGroupBoxPanel5.Controls.Add(this.txtPersonDesc);
+            this.ultraExpandableGroupBoxPanel5.Controls.Add(this.ultraLabel22);
+            this.ultraExpandableGroupBoxPanel5.Controls.Add(this.txtHandphone);
+            this.ultraExpandableGroupBoxPanel5.Controls.Add(this.txtTelephone);
+            this.ultraExpandableGroupBoxPanel5.Controls.Add(this.ultraLabel21);
+            this.ultraExpandableGroupBoxPanel5.Controls.Add(this.ultraLabel20);
+            this.ultraExpandableGroupBoxPanel5.Controls.Add(this.txtName);
+            this.ultraExpandableGroupBoxPanel5.Controls.Add(this.ultraLabel19);
+            this.ultraExpandableGroupBoxPanel5.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ultraExpandableGroupBoxPanel5.Location = new System.Drawing.Point(3, 19);
+            this.ultraExpandableGroupBoxPanel5.Name = "ultraExpandableGroupBoxPanel5";
+            this.ultraExpandableGroupBoxPanel5.Size = new System.Drawing.Size(605, 59);
+            this.ultraExpandableGroupBoxPanel5.TabIndex = 0;
+            // 
+            // txtPersonDesc
+            // 
+            this.txtPersonDesc.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
+            this.txtPersonDesc.Location = new System.Drawing.Point(80, 33);
+            this.txtPersonDesc.Name = "txtPersonDesc";
+            this.txtPersonDesc.Size = new System.Drawing.Size(516, 21);
+            this.txtPersonDesc.TabIndex = 33;
+            // 
+            // ultraLabel22
+            // 
+            this.ultraLabel22.Location = new System.Drawing.Point(13, 34);
+            this.ultraLabel22.Name = "ultraLabel22";
+            this.ultraLabel22.Size = new System.Drawing.Size(70, 23);
+            this.ultraLabel22.TabIndex = 32;
+            this.ultraLabel22.Text = "业主说明：";
+            // 
+            // txtHandphone
+            // 
+            this.txtHandphone.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
+            this.txtHandphone.Location = new System.Drawing.Point(489, 4);
+            this.txtHandphone.Name = "txtHandphone";
+            this.txtHandphone.Size = new System.Drawing.Size(107, 21);
+            this.txtHandphone.TabIndex = 31;
+            // 
+            // txtTelephone
+            // 
+            this.txtTelephone.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
+            this.txtTelephone.Location = new System.Drawing.Point(300, 4);
+            this.txtTelephone.Name = "txtTelephone";
+            this.txtTelephone.Size = new System.Drawing.Size(112, 21);
+            this.txtTelephone.TabIndex = 31;
+            // 
+            // ultraLabel21
+            // 
+            this.ultraLabel21.Location = new System.Drawing.Point(422, 8);
+            this.ultraLabel21.Name = "ultraLabel21";
+            this.ultraLabel21.Size = new System.Drawing.Size(70, 23);
+            this.ultraLabel21.TabIndex = 30;
+            this.ultraLabel21.Text = "联系手机：";
+            // 
+            // ultraLabel20
+            // 
+            this.ultraLabel20.Location = new System.Drawing.Point(235, 8);
+            this.ultraLabel20.Name = "ultraLabel20";
+            this.ultraLabel20.Size = new System.Drawing.Size(70, 23);
+            this.ultraLabel20.TabIndex = 30;
+            this.ultraLabel20.Text = "联系电话：";
+            // 
+            // txtName
+            // 
+            this.txtName.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
+            this.txtName.Location = new System.Drawing.Point(80, 4);
+            this.txtName.Name = "txtName";
+            this.txtName.Size = new System.Drawing.Size(140, 21);
+            this.txtName.TabIndex = 29;
+            // 
+            // ultraLabel19
+            // 
+            this.ultraLabel19.Location = new System.Drawing.Point(13, 8);
+            this.ultraLabel19.Name = "ultraLabel19";
+            this.ultraLabel19.Size = new System.Drawing.Size(70, 23);
+            this.ultraLabel19.TabIndex = 28;
+            this.ultraLabel19.Text = "业主姓名：";
+            // 
+            // btnCancel
+            // 
+            this.btnCancel.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
+            this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnCancel.Location = new System.Drawing.Point(333, 526);
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Size = new System.Drawing.Size(75, 23);
+            this.btnCancel.TabIndex = 21;
+            this.btnCancel.Text = "取消";
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
+            // 
+            // btnSave
+            // 
+            this.btnSave.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
+            this.btnSave.Location = new System.Drawing.Point(224, 526);
+            this.btnSave.Name = "btnSave";
+            this.btnSave.Size = new System.Drawing.Size(75, 23);
+            this.btnSave.TabIndex = 20;
+            this.btnSave.Text = "保存";
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
+            // 
+            // rbHouseDetail
+            // 
+            this.rbHouseDetail.Controls.Add(this.ultraExpandableGroupBoxPanel4);
+            this.rbHouseDetail.ExpandedSize = new System.Drawing.Size(186, 158);
+            this.rbHouseDetail.Location = new System.Drawing.Point(437, 272);
+            this.rbHouseDetail.Name = "rbHouseDetail";
+            this.rbHouseDetail.Size = new System.Drawing.Size(186, 158);
+            this.rbHouseDetail.TabIndex = 19;
+            this.rbHouseDetail.Text = "房源详细情况";
+            // 
+            // ultraExpandableGroupBoxPanel4
+            // 
+            this.ultraExpandableGroupBoxPanel4.Controls.Add(this.txtHouseMemo);
+            this.ultraExpandableGroupBoxPanel4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ultraExpandableGroupBoxPanel4.Location = new System.Drawing.Point(3, 19);
+            this.ultraExpandableGroupBoxPanel4.Name = "ultraExpandableGroupBoxPanel4";
+            this.ultraExpandableGroupBoxPanel4.Size = new System.Drawing.Size(180, 136);
+            this.ultraExpandableGroupBoxPanel4.TabIndex = 0;
+            // 
+            // txtHouseMemo
+            // 
+            this.txtHouseMemo.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
+            this.txtHouseMemo.Location = new System.Drawing.Point(13, 2);
+            this.txtHouseMemo.Multiline = true;
+            this.txtHouseMemo.Name = "txtHouseMemo";
+            this.txtHouseMemo.Scrollbars = System.Windows.Forms.ScrollBars.Both;
+            this.txtHouseMemo.Size = new System.Drawing.Size(158, 127);
+            this.txtHouseMemo.TabIndex = 0;
+            // 
+            // rbFacility
+            // 
+            this.rbFacility.Controls.Add(this.ultraExpandableGroupBoxPanel3);
+            this.rbFacility.ExpandedSize = new System.Drawing.Size(419, 158);
+            this.rbFacility.Location = new System.Drawing.Point(12, 270);
+            this.rbFacility.Name = "rbFacility";
+            this.rbFacility.Size = new System.Drawing.Size(419, 158);
+            this.rbFacility.TabIndex = 18;
+            this.rbFacility.Text = "配套设施";
+            // 
+            // ultraExpandableGroupBoxPanel3
+            // 
+            this.ultraExpandableGroupBoxPanel3.Controls.Add(this.ultraLabel18);
+            this.ultraExpandableGroupBoxPanel3.Controls.Add(this.txtFacilityOther);
+            this.ultraExpandableGroupBoxPanel3.Controls.Add(this.chkIcebox);
+            this.ultraExpandableGroupBoxPanel3.Controls.Add(this.chkWasher);
+            this.ultraExpandableGroupBoxPanel3.Controls.Add(this.chkCableNetwork);
+            this.ultraExpandableGroupBoxPanel3.Controls.Add(this.chkIPTV);
+            this.ultraExpandableGroupBoxPanel3.Controls.Add(this.chkSatelliteNetwork);
+            this.ultraExpandableGroupBoxPanel3.Controls.Add(this.chkAirCondition);
+            this.ultraExpandableGroupBoxPanel3.Controls.Add(this.chkCarport);
+            this.ultraExpandableGroupBoxPanel3.Controls.Add(this.chkRadiator);
+            this.ultraExpandableGroupBoxPanel3.Controls.Add(this.chkGas);
+            this.ultraExpandableGroupBoxPanel3.Controls.Add(this.chkLCDTV);
+            this.ultraExpandableGroupBoxPanel3.Controls.Add(this.chkWaterHeater);
+            this.ultraExpandableGroupBoxPanel3.Controls.Add(this.chkTV);
+            this.ultraExpandableGroupBoxPanel3.Controls.Add(this.chkWideBand);
+            this.ultraExpandableGroupBoxPanel3.Controls.Add(this.chkTelephone);
+            this.ultraExpandableGroupBoxPanel3.Controls.Add(this.chkFiber);
+            this.ultraExpandableGroupBoxPanel3.Controls.Add(this.chkFurniture);
+            this.ultraExpandableGroupBoxPanel3.Controls.Add(this.chkBed);
+            this.ultraExpandableGroupBoxPanel3.Controls.Add(this.chkKTShare);
+            this.ultraExpandableGroupBoxPanel3.Controls.Add(this.chkToilet);
+            this.ultraExpandableGroupBoxPanel3.Controls.Add(this.chkKitchen);
+            this.ultraExpandableGroupBoxPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ultraExpandableGroupBoxPanel3.Location = new System.Drawing.Point(3, 19);
+            this.ultraExpandableGroupBoxPanel3.Name = "ultraExpandableGroupBoxPanel3";
+            this.ultraExpandableGroupBoxPanel3.Size = new System.Drawing.Size(413, 136);
+            this.ultraExpandableGroupBoxPanel3.TabIndex = 0;
+            // 
+            // ultraLabel18
+            // 
+            this.ultraLabel18.Location = new System.Drawing.Point(13, 112);
+            this.ultraLabel18.Name = "ultraLabel18";
+            this.ultraLabel18.Size = new System.Drawing.Size(70, 23);
+            this.ultraLabel18.TabIndex = 30;
+            this.ultraLabel18.Text = "其它设施：";
+            // 
+            // txtFacilityOther
+            // 
+            this.txtFacilityOther.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
+            this.txtFacilityOther.Location = new System.Drawing.Point(84, 108);
+            this.txtFacilityOther.Name = "txtFacilityOther";
+            this.txtFacilityOther.Size = new System.Drawing.Size(322, 21);
+            this.txtFacilityOther.TabIndex = 30;
+            // 
+            // chkIcebox
+            // 
+            this.chkIcebox.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
+            this.chkIcebox.Location = new System.Drawing.Point(13, 82);
+            this.chkIcebox.Name = "chkIcebox";
+            this.chkIcebox.Size = new System.Drawing.Size(53, 20);
+            this.chkIcebox.TabIndex = 29;
+            this.chkIcebox.Text = "冰箱";
+            // 
+            // chkWasher
+            // 
+            this.chkWasher.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
+            this.chkWasher.Location = new System.Drawing.Point(245, 30);
+            this.chkWasher.Name = "chkWasher";
+            this.chkWasher.Size = new System.Drawing.Size(59, 20);
+            this.chkWasher.TabIndex = 28;
+            this.chkWasher.Text = "洗衣机";
+            // 
+            // chkCableNetwork
+            // 
+            this.chkCableNetwork.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
+            this.chkCableNetwork.Location = new System.Drawing.Point(322, 4);
+            this.chkCableNetwork.Name = "chkCableNetwork";
+            this.chkCableNetwork.Size = new System.Drawing.Size(84, 20);
+            this.chkCableNetwork.TabIndex = 7;
+            this.chkCableNetwork.Text = "有线电视网";
+            // 
+            // chkIPTV
+            // 
+            this.chkIPTV.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
+            this.chkIPTV.Location = new System.Drawing.Point(322, 56);
+            this.chkIPTV.Name = "chkIPTV";
+            this.chkIPTV.Size = new System.Drawing.Size(84, 20);
+            this.chkIPTV.TabIndex = 9;
+            this.chkIPTV.Text = "IPTV电视网";
+            // 
+            // chkSatelliteNetwork
+            // 
+            this.chkSatelliteNetwork.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
+            this.chkSatelliteNetwork.Location = new System.Drawing.Point(322, 30);
+            this.chkSatelliteNetwork.Name = "chkSatelliteNetwork";
+            this.chkSatelliteNetwork.Size = new System.Drawing.Size(84, 20);
+            this.chkSatelliteNetwork.TabIndex = 8;
+            this.chkSatelliteNetwork.Text = "卫星电视网";
+            // 
+            // chkAirCondition
+            // 
+            this.chkAirCondition.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
+            this.chkAirCondition.Location = new System.Drawing.Point(13, 56);
+            this.chkAirCondition.Name = "chkAirCondition";
+            this.chkAirCondition.Size = new System.Drawing.Size(53, 20);
+            this.chkAirCondition.TabIndex = 27;
+            this.chkAirCondition.Text = "空调";
+            // 
+            // chkCarport
+            // 
+            this.chkCarport.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
+            this.chkCarport.Location = new System.Drawing.Point(322, 82);
+            this.chkCarport.Name = "chkCarport";
+            this.chkCarport.Size = new System.Drawing.Size(84, 20);
+            this.chkCarport.TabIndex = 26;
+            this.chkCarport.Text = "汽车停车库";
+            // 
+            // chkRadiator
+            // 
+            this.chkRadiator.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
+            this.chkRadiator.Location = new System.Drawing.Point(89, 30);
+            this.chkRadiator.Name = "chkRadiator";
+            this.chkRadiator.Size = new System.Drawing.Size(53, 20);
+            this.chkRadiator.TabIndex = 25;
+            this.chkRadiator.Text = "暖气";
+            // 
+            // chkGas
+            // 
+            this.chkGas.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
+            this.chkGas.Location = new System.Drawing.Point(89, 56);
+            this.chkGas.Name = "chkGas";
+            this.chkGas.Size = new System.Drawing.Size(53, 20);
+            this.chkGas.TabIndex = 24;
+            this.chkGas.Text = "煤气";
+            // 
+            // chkLCDTV
+            // 
+            this.chkLCDTV.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
+            this.chkLCDTV.Location = new System.Drawing.Point(245, 56);
+            this.chkLCDTV.Name = "chkLCDTV";
+            this.chkLCDTV.Size = new System.Drawing.Size(71, 20);
+            this.chkLCDTV.TabIndex = 23;
+            this.chkLCDTV.Text = "液晶电视";
+            // 
+            // chkWaterHeater
+            // 
+            this.chkWaterHeater.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
+            this.chkWaterHeater.Location = new System.Drawing.Point(245, 82);
+            this.chkWaterHeater.Name = "chkWaterHeater";
+            this.chkWaterHeater.Size = new System.Drawing.Size(71, 20);
+            this.chkWaterHeater.TabIndex = 22;
+            this.chkWaterHeater.Text = "热水淋浴";
+            // 
+            // chkTV
+            // 
+            this.chkTV.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
+            this.chkTV.Location = new System.Drawing.Point(167, 56);
+            this.chkTV.Name = "chkTV";
+            this.chkTV.Size = new System.Drawing.Size(71, 20);
+            this.chkTV.TabIndex = 21;
+            this.chkTV.Text = "普通电视";
+            // 
+            // chkWideBand
+            // 
+            this.chkWideBand.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
+            this.chkWideBand.Location = new System.Drawing.Point(89, 82);
+            this.chkWideBand.Name = "chkWideBand";
+            this.chkWideBand.Size = new System.Drawing.Size(71, 20);
+            this.chkWideBand.TabIndex = 10;
+            this.chkWideBand.Text = "宽带网络";
+            // 
+            // chkTelephone
+            // 
+            this.chkTelephone.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
+            this.chkTelephone.Location = new System.Drawing.Point(13, 30);
+            this.chkTelephone.Name = "chkTelephone";
+            this.chkTelephone.Size = new System.Drawing.Size(70, 20);
+            this.chkTelephone.TabIndex = 6;
+            this.chkTelephone.Text = "电话";
+            // 
+            // chkFiber
+            // 
+            this.chkFiber.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
+            this.chkFiber.Location = new System.Drawing.Point(167, 82);
+            this.chkFiber.Name = "chkFiber";
+            this.chkFiber.Size = new System.Drawing.Size(71, 20);
+            this.chkFiber.TabIndex = 5;
+            this.chkFiber.Text = "光纤网络";
+            // 
+            // chkFurniture
+            // 
+            this.chkFurniture.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
+            this.chkFurniture.Location = new System.Drawing.Point(245, 4);
+            this.chkFurniture.Name = "chkFurniture";
+            this.chkFurniture.Size = new System.Drawing.Size(53, 20);
+            this.chkFurniture.TabIndex = 4;
+            this.chkFurniture.Text = "家具";
+            // 
+            // chkBed
+            // 
+            this.chkBed.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
+            this.chkBed.Location = new System.Drawing.Point(167, 30);
+            this.chkBed.Name = "chkBed";
+            this.chkBed.Size = new System.Drawing.Size(53, 20);
+            this.chkBed.TabIndex = 3;
+            this.chkBed.Text = "床";
+            // 
+            // chkKTShare
+            // 
+            this.chkKTShare.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
+            this.chkKTShare.Location = new System.Drawing.Point(167, 4);
+            this.chkKTShare.Name = "chkKTShare";
+            this.chkKTShare.Size = new System.Drawing.Size(71, 20);
+            this.chkKTShare.TabIndex = 2;
+            this.chkKTShare.Text = "厨卫合用";
+            // 
+            // chkToilet
+            // 
+            this.chkToilet.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
+            this.chkToilet.Location = new System.Drawing.Point(89, 4);
+            this.chkToilet.Name = "chkToilet";
+            this.chkToilet.Size = new System.Drawing.Size(65, 20);
+            this.chkToilet.TabIndex = 1;
+            this.chkToilet.Text = "卫生间";
+            // 
+            // chkKitchen
+            // 
+            this.chkKitchen.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
+            this.chkKitchen.Location = new System.Drawing.Point(13, 4);
+            this.chkKitchen.Name = "chkKitchen";
+            this.chkKitchen.Size = new System.Drawing.Size(63, 20);
+            this.chkKitchen.TabIndex = 0;
+            this.chkKitchen.Text = "厨房";
+            // 
+            // rbHouse
+            // 
+            this.rbHouse.Controls.Add(this.ultraExpandableGroupBoxPanel2);
+            this.rbHouse.ExpandedSize = new System.Drawing.Size(611, 165);
+            this.rbHouse.Location = new System.Drawing.Point(12, 98);
+            this.rbHouse.Name = "rbHouse";
+            this.rbHouse.Size = new System.Drawing.Size(611, 165);
+            this.rbHouse.TabIndex = 17;
+            this.rbHouse.Text = "房源情况";
+            // 
+            // ultraExpandableGroupBoxPanel2
+            // 
+            this.ultraExpandableGroupBoxPanel2.Controls.Add(this.txtFloor);
+            this.ultraExpandableGroupBoxPanel2.Controls.Add(this.txtFloorSum);
+            this.ultraExpandableGroupBoxPanel2.Controls.Add(this.txtBuildYear);
+            this.ultraExpandableGroupBoxPanel2.Controls.Add(this.txtPrice);
+            this.ultraExpandableGroupBoxPanel2.Controls.Add(this.lblPriceUnit);
+            this.ultraExpandableGroupBoxPanel2.Controls.Add(this.ultraLabel23);
+            this.ultraExpandableGroupBoxPanel2.Controls.Add(this.cbShareReq);
+            this.ultraExpandableGroupBoxPanel2.Controls.Add(this.ultraLabel10);
+            this.ultraExpandableGroupBoxPanel2.Controls.Add(this.txtArea);
+            this.ultraExpandableGroupBoxPanel2.Controls.Add(this.cbFitment);
+            this.ultraExpandableGroupBoxPanel2.Controls.Add(this.cbProperty);
+            this.ultraExpandableGroupBoxPanel2.Controls.Add(this.cbHouseType);
+            this.ultraExpandableGroupBoxPanel2.Controls.Add(this.txtRequire);
+            this.ultraExpandableGroupBoxPanel2.Controls.Add(this.txtAddress);
+            this.ultraExpandableGroupBoxPanel2.Controls.Add(this.cbCity);
+            this.ultraExpandableGroupBoxPanel2.Controls.Add(this.ultraLabel17);
+            this.ultraExpandableGroupBoxPanel2.Controls.Add(this.ultraLabel9);
+            this.ultraExpandableGroupBoxPanel2.Controls.Add(this.ultraLabel16);
+            this.ultraExpandableGroupBoxPanel2.Controls.Add(this.ultraLabel15);
+            this.ultraExpandableGroupBoxPanel2.Controls.Add(this.lblShareReq);
+            this.ultraExpandableGroupBoxPanel2.Controls.Add(this.ultraLabel7);
+            this.ultraExpandableGroupBoxPanel2.Controls.Add(this.ultraLabel11);
+            this.ultraExpandableGroupBoxPanel2.Controls.Add(this.ultraLabel13);
+            this.ultraExpandableGroupBoxPanel2.Controls.Add(this.ultraLabel3);
+            this.ultraExpandableGroupBoxPanel2.Controls.Add(this.ultraLabel8);
+            this.ultraExpandableGroupBoxPanel2.Controls.Add(this.ultraLabel12);
+            this.ultraExpandableGroupBoxPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ultraExpandableGroupBoxPanel2.Location = new System.Drawing.Point(3, 19);
+            this.ultraExpandableGroupBoxPanel2.Name = "ultraExpandableGroupBoxPanel2";
+            this.ultraExpandableGroupBoxPanel2.Size = new System.Drawing.Size(605, 143);
+            this.ultraExpandableGroupBoxPanel2.TabIndex = 0;
+            // 
+            // txtFloor
+            // 
+            this.txtFloor.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
+            this.txtFloor.Location = new System.Drawing.Point(489, 60);
+            this.txtFloor.Name = "txtFloor";
+            this.txtFloor.Size = new System.Drawing.Size(107, 21);
+            this.txtFloor.SpinButtonDisplayStyle = Infragistics.Win.ButtonDisplayStyle.OnMouseEnter;
+            this.txtFloor.TabIndex = 37;
+            // 
+            // txtFloorSum
+            // 
+            this.txtFloorSum.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
+            this.txtFloorSum.Location = new System.Drawing.Point(300, 60);
+            this.txtFloorSum.Name = "txtFloorSum";
+            this.txtFloorSum.Size = new System.Drawing.Size(112, 21);
+            this.txtFloorSum.SpinButtonDisplayStyle = Infragistics.Win.ButtonDisplayStyle.OnMouseEnter;
+            this.txtFloorSum.TabIndex = 36;
+            // 
+            // txtBuildYear
+            // 
+            this.txtBuildYear.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
+            this.txtBuildYear.Location = new System.Drawing.Point(489, 4);
+            this.txtBuildYear.Name = "txtBuildYear";
+            this.txtBuildYear.Size = new System.Drawing.Size(107, 21);
+            this.txtBuildYear.SpinButtonDisplayStyle = Infragistics.Win.ButtonDisplayStyle.OnMouseEnter;
+            this.txtBuildYear.TabIndex = 35;
+            // 
+            // txtPrice
+            // 
+            this.txtPrice.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
+            this.txtPrice.FormatProvider = new System.Globalization.CultureInfo("zh-CN");
+            this.txtPrice.Location = new System.Drawing.Point(80, 32);
+            this.txtPrice.MaskInput = "{currency:9.2}";
+            this.txtPrice.Name = "txtPrice";
+            this.txtPrice.Size = new System.Drawing.Size(125, 21);
+            this.txtPrice.SpinButtonDisplayStyle = Infragistics.Win.ButtonDisplayStyle.OnMouseEnter;
+            this.txtPrice.TabIndex = 31;
+            // 
+            // lblPriceUnit
+            // 
+            this.lblPriceUnit.Location = new System.Drawing.Point(207, 37);
+            this.lblPriceUnit.Name = "lblPriceUnit";
+            this.lblPriceUnit.Size = new System.Drawing.Size(15, 23);
+            this.lblPriceUnit.TabIndex = 30;
+            this.lblPriceUnit.Text = "万";
+            // 
+            // ultraLabel23
+            // 
+            this.ultraLabel23.Location = new System.Drawing.Point(205, 65);
+            this.ultraLabel23.Name = "ultraLabel23";
+            this.ultraLabel23.Size = new System.Drawing.Size(29, 23);
+            this.ultraLabel23.TabIndex = 28;
+            this.ultraLabel23.Text = "平米";
+            // 
+            // cbShareReq
+            // 
+            this.cbShareReq.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
+            this.cbShareReq.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
+            this.cbShareReq.Location = new System.Drawing.Point(489, 88);
+            this.cbShareReq.Name = "cbShareReq";
+            this.cbShareReq.Size = new System.Drawing.Size(107, 21);
+            this.cbShareReq.TabIndex = 29;
+            // 
+            // ultraLabel10
+            // 
+            this.ultraLabel10.Location = new System.Drawing.Point(13, 91);
+            this.ultraLabel10.Name = "ultraLabel10";
+            this.ultraLabel10.Size = new System.Drawing.Size(66, 23);
+            this.ultraLabel10.TabIndex = 28;
+            this.ultraLabel10.Text = "具体地址：";
+            // 
+            // txtArea
+            // 
+            this.txtArea.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
+            this.txtArea.Location = new System.Drawing.Point(80, 60);
+            this.txtArea.Name = "txtArea";
+            this.txtArea.Size = new System.Drawing.Size(125, 21);
+            this.txtArea.SpinButtonDisplayStyle = Infragistics.Win.ButtonDisplayStyle.OnMouseEnter;
+            this.txtArea.TabIndex = 26;
+            // 
+            // cbFitment
+            // 
+            this.cbFitment.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
+            this.cbFitment.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
+            this.cbFitment.Location = new System.Drawing.Point(489, 32);
+            this.cbFitment.Name = "cbFitment";
+            this.cbFitment.Size = new System.Drawing.Size(107, 21);
+            this.cbFitment.TabIndex = 22;
+            // 
+            // cbProperty
+            // 
+            this.cbProperty.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
+            this.cbProperty.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
+            this.cbProperty.Location = new System.Drawing.Point(300, 32);
+            this.cbProperty.Name = "cbProperty";
+            this.cbProperty.Size = new System.Drawing.Size(112, 21);
+            this.cbProperty.TabIndex = 21;
+            // 
+            // cbHouseType
+            // 
+            this.cbHouseType.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
+            this.cbHouseType.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
+            this.cbHouseType.Location = new System.Drawing.Point(300, 4);
+            this.cbHouseType.Name = "cbHouseType";
+            this.cbHouseType.Size = new System.Drawing.Size(112, 21);
+            this.cbHouseType.TabIndex = 20;
+            // 
+            // txtRequire
+            // 
+            this.txtRequire.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
+            this.txtRequire.Location = new System.Drawing.Point(80, 116);
+            this.txtRequire.Name = "txtRequire";
+            this.txtRequire.Size = new System.Drawing.Size(516, 21);
+            this.txtRequire.TabIndex = 19;
+            // 
+            // txtAddress
+            // 
+            this.txtAddress.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
+            this.txtAddress.Location = new System.Drawing.Point(80, 88);
+            this.txtAddress.Name = "txtAddress";
+            this.txtAddress.Size = new System.Drawing.Size(332, 21);
+            this.txtAddress.TabIndex = 19;
+            // 
+            // cbCity
+            // 
+            this.cbCity.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
+            this.cbCity.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
+            this.cbCity.Location = new System.Drawing.Point(80, 4);
+            this.cbCity.Name = "cbCity";
+            this.cbCity.Size = new System.Drawing.Size(140, 21);
+            this.cbCity.TabIndex = 17;
+            // 
+            // ultraLabel17
+            // 
+            this.ultraLabel17.Location = new System.Drawing.Point(13, 119);
+            this.ultraLabel17.Name = "ultraLabel17";
+            this.ultraLabel17.Size = new System.Drawing.Size(70, 23);
+            this.ultraLabel17.TabIndex = 16;
+            this.ultraLabel17.Text = "其它要求：";
+            // 
+            // rbBase
+            // 
+            this.rbBase.Controls.Add(this.ultraExpandableGroupBoxPanel1);
+            this.rbBase.ExpandedSize = new System.Drawing.Size(611, 80);
+            this.rbBase.Location = new System.Drawing.Point(12, 12);
+            this.rbBase.Name = "rbBase";
+            this.rbBase.Size = new System.Drawing.Size(611, 80);
+            this.rbBase.TabIndex = 16;
+            this.rbBase.Text = "基本信息";
+            // 
+            // ultraExpandableGroupBoxPanel1
+            // 
+            this.ultraExpandableGroupBoxPanel1.Controls.Add(this.cbPerson);
+            this.ultraExpandableGroupBoxPanel1.Controls.Add(this.rbHouseUse);
+            this.ultraExpandableGroupBoxPanel1.Controls.Add(this.ultraLabel4);
+            this.ultraExpandableGroupBoxPanel1.Controls.Add(this.cbHouseState);
+            this.ultraExpandableGroupBoxPanel1.Controls.Add(this.cbHouseSrc);
+            this.ultraExpandableGroupBoxPanel1.Controls.Add(this.txtHouseCode);
+            this.ultraExpandableGroupBoxPanel1.Controls.Add(this.ultraLabel1);
+            this.ultraExpandableGroupBoxPanel1.Controls.Add(this.ultraLabel2);
+            this.ultraExpandableGroupBoxPanel1.Controls.Add(this.ultraLabel6);
+            this.ultraExpandableGroupBoxPanel1.Controls.Add(this.ultraLabel5);
+            this.ultraExpandableGroupBoxPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ultraExpandableGroupBoxPanel1.Location = new System.Drawing.Point(3, 19);
+            this.ultraExpandableGroupBoxPanel1.Name = "ultraExpandableGroupBoxPanel1";
+            this.ultraExpandableGroupBoxPanel1.Size = new System.Drawing.Size(605, 58);
+            this.ultraExpandableGroupBoxPanel1.TabIndex = 0;
+            // 
+            // cbPerson
+            // 
+            this.cbPerson.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
+            this.cbPerson.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
+            this.cbPerson.Location = new System.Drawing.Point(80, 30);
+            this.cbPerson.Name = "cbPerson";
+            this.cbPerson.Size = new System.Drawing.Size(140, 21);
+            this.cbPerson.TabIndex = 28;
+            // 
+            // rbHouseUse
+            // 
+            this.rbHouseUse.BorderStyle = Infragistics.Win.UIElementBorderStyle.WindowsVista;
+            this.rbHouseUse.GlyphInfo = Infragistics.Win.UIElementDrawParams.Office2007RadioButtonGlyphInfo;
+            valueListItem1.DataValue = "0";
+            valueListItem1.DisplayText = "出售";
+            valueListItem2.DataValue = "1";
+            valueListItem2.DisplayText = "出租";
+            valueListItem3.DataValue = "2";
+            valueListItem3.DisplayText = "合租";
+            this.rbHouseUse.Items.AddRange(new Infragistics.Win.ValueListItem[] {
+            valueListItem1,
+            valueListItem2,
+            valueListItem3});
+            this.rbHouseUse.Location = new System.Drawing.Point(300, 4);
+            this.rbHouseUse.Name = "rbHouseUse";
+            this.rbHouseUse.Size = new System.Drawing.Size(140, 19);
+            this.rbHouseUse.TabIndex = 26;
+            this.rbHouseUse.ValueChanged += new System.EventHandler(this.rbHouseUse_ValueChanged);
+            // 
+            // ultraLabel4
+            // 
+            this.ultraLabel4.Location = new System.Drawing.Point(422, 33);
+            this.ultraLabel4.Name = "ultraLabel4";
+            this.ultraLabel4.Size = new System.Drawing.Size(66, 23);
+            this.ultraLabel4.TabIndex = 25;
+            this.ultraLabel4.Text = "当前状态：";
+            // 
+            // cbHouseState
+            // 
+            this.cbHouseState.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
+            this.cbHouseState.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
+            this.cbHouseState.Location = new System.Drawing.Point(489, 30);
+            this.cbHouseState.Name = "cbHouseState";
+            this.cbHouseState.Size = new System.Drawing.Size(107, 21);
+            this.cbHouseState.TabIndex = 23;
+            // 
+            // cbHouseSrc
+            // 
+            this.cbHouseSrc.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
+            this.cbHouseSrc.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
+            this.cbHouseSrc.Location = new System.Drawing.Point(300, 30);
+            this.cbHouseSrc.Name = "cbHouseSrc";
+            this.cbHouseSrc.Size = new System.Drawing.Size(112, 21);
+            this.cbHouseSrc.TabIndex = 22;
+            // 
+            // txtHouseCode
+            // 
+            this.txtHouseCode.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
+            this.txtHouseCode.Location = new System.Drawing.Point(80, 4);
+            this.txtHouseCode.Name = "txtHouseCode";
+            this.txtHouseCode.Size = new System.Drawing.Size(140, 21);
+            this.txtHouseCode.TabIndex = 18;
+            // 
+            // frmHouseNew
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.CancelButton = this.btnCancel;
+            this.ClientSize = new System.Drawing.Size(633, 560);
+            this.Controls.Add(this.ultraPanel1);
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "frmHouseNew";
+            this.ShowInTaskbar = false;
+            this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "添加新房源...";
+            this.Load += new System.EventHandler(this.frmHouseNew_Load);
+            this.ultraPanel1.ClientArea.ResumeLayout(false);
+            this.ultraPanel1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.gbPerson)).EndInit();
+            this.gbPerson.ResumeLayout(false);
+            this.ultraExpandableGroupBoxPanel5.ResumeLayout(false);
+            this.ultraExpandableGroupBoxPanel5.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPersonDesc)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtHandphone)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTelephone)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtName)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rbHouseDetail)).EndInit();
+            this.rbHouseDetail.ResumeLayout(false);
+            this.ultraExpandableGroupBoxPanel4.ResumeLayout(false);
+            this.ultraExpandableGroupBoxPanel4.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtHouseMemo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rbFacility)).EndInit();
+            this.rbFacility.ResumeLayout(false);
+            this.ultraExpandableGroupBoxPanel3.ResumeLayout(false);
+            this.ultraExpandableGroupBoxPanel3.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtFacilityOther)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkIcebox)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkWasher)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkCableNetwork)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkIPTV)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkSatelliteNetwork)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkAirCondition)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkCarport)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkRadiator)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkGas)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkLCDTV)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkWaterHeater)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkTV)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkWideBand)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkTelephone)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkFiber)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkFurniture)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkBed)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkKTShare)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkToilet)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkKitchen)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rbHouse)).EndInit();
+            this.rbHouse.ResumeLayout(false);
+            this.ultraExpandableGroupBoxPanel2.ResumeLayout(false);
+            this.ultraExpandableGroupBoxPanel2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtFloor)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtFloorSum)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtBuildYear)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPrice)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbShareReq)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtArea)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbFitment)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbProperty)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbHouseType)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtRequire)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtAddress)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbCity)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rbBase)).EndInit();
+            this.rbBase.ResumeLayout(false);
+            this.ultraExpandableGroupBoxPanel1.ResumeLayout(false);
+            this.ultraExpandableGroupBoxPanel1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.cbPerson)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rbHouseUse)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbHouseState)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbHouseSrc)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtHouseCode)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        private Infragistics.Win.Misc.UltraLabel ultraLabel1;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel2;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel3;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel5;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel6;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel7;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel8;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel9;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel11;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel12;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel13;
+        private Infragistics.Win.Misc.UltraLabel lblShareReq;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel15;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel16;
+        private Infragistics.Win.Misc.UltraPanel ultraPanel1;
+        private Infragistics.Win.Misc.UltraExpandableGroupBox rbFacility;
+        private Infragistics.Win.Misc.UltraExpandableGroupBoxPanel ultraExpandableGroupBoxPanel3;
+        private Infragistics.Win.Misc.UltraExpandableGroupBox rbHouse;
+        private Infragistics.Win.Misc.UltraExpandableGroupBoxPanel ultraExpandableGroupBoxPanel2;
+        private Infragistics.Win.Misc.UltraExpandableGroupBox rbBase;
+        private Infragistics.Win.Misc.UltraExpandableGroupBoxPanel ultraExpandableGroupBoxPanel1;
+        private Infragistics.Win.Misc.UltraExpandableGroupBox rbHouseDetail;
+        private Infragistics.Win.Misc.UltraExpandableGroupBoxPanel ultraExpandableGroupBoxPanel4;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel17;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkBed;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkKTShare;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkToilet;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkKitchen;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkWideBand;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkIPTV;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkSatelliteNetwork;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkCableNetwork;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkTelephone;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkFiber;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkFurniture;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkWaterHeater;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkTV;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkLCDTV;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtHouseMemo;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtAddress;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cbCity;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtHouseCode;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cbHouseType;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtRequire;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cbFitment;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cbProperty;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cbHouseState;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cbHouseSrc;
+        private Infragistics.Win.UltraWinEditors.UltraOptionSet rbHouseUse;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel4;
+        private Infragistics.Win.UltraWinEditors.UltraNumericEditor txtArea;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel10;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cbShareReq;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtFacilityOther;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkIcebox;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkWasher;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkAirCondition;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkCarport;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkRadiator;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkGas;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel18;
+        private Infragistics.Win.Misc.UltraButton btnCancel;
+        private Infragistics.Win.Misc.UltraButton btnSave;
+        private Infragistics.Win.Misc.UltraExpandableGroupBox gbPerson;
+        private Infragistics.Win.Misc.UltraExpandableGroupBoxPanel ultraExpandableGroupBoxPanel5;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtHandphone;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtTelephone;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel21;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel20;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtName;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel19;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtPersonDesc;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel22;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel23;
+        private Infragistics.Win.Misc.UltraLabel lblPriceUnit;
+        private Infragistics.Win.UltraWinEditors.UltraCurrencyEditor txtPrice;
+        private Infragistics.Win.UltraWinEditors.UltraNumericEditor txtBuildYear;
+        private Infragistics.Win.UltraWinEditors.UltraNumericEditor txtFloor;
+        private Infragistics.Win.UltraWinEditors.UltraNumericEditor txtFloorSum;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cbPerson;
+    }
+}
