@@ -14,7 +14,12 @@ namespace DBAssistant
     public static class SQLAssistant
     {
         /// <summary>数据文件路径，默认为程序目录下的 HouseAgent.db。</summary>
-        public static string DataFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HouseAgent.db");
+        public static string DataFile = Path.Combine(ProgramDir, "HouseAgent.db");
+
+        private static string ProgramDir
+        {
+            get { return Path.GetDirectoryName(typeof(SQLAssistant).Assembly.Location); }
+        }
 
         static SQLAssistant()
         {
@@ -31,6 +36,14 @@ namespace DBAssistant
             {
                 DataSet ds = new DataSet();
                 adapter.Fill(ds);
+                // SQLite names a column of a bracketed join "Name:2"; Access names it "Name".
+                foreach (DataTable table in ds.Tables)
+                    foreach (DataColumn column in table.Columns)
+                    {
+                        int colon = column.ColumnName.LastIndexOf(':');
+                        if (colon > 0 && !table.Columns.Contains(column.ColumnName.Substring(0, colon)))
+                            column.ColumnName = column.ColumnName.Substring(0, colon);
+                    }
                 return ds;
             }
         }
@@ -108,7 +121,7 @@ namespace DBAssistant
             conn.Open();
             if (create)
             {
-                string script = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HouseAgent.sql"));
+                string script = File.ReadAllText(Path.Combine(ProgramDir, "HouseAgent.sql"));
                 using (SqliteCommand cmd = new SqliteCommand(script, conn))
                     cmd.ExecuteNonQuery();
             }

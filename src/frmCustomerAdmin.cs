@@ -275,7 +275,7 @@ namespace HouseAgentCS
             }
 
             string strSql = "select * from(" +
-                     "SELECT a.ID AS HouseID,HouseNo,HouseUse,Consultant,HouseSrc,d.Name as HouseState,City, e.Name AS HouseType,Area,CStr([Floor])+'/'+CStr(FloorSum) AS [Floor1], Price,[Property],BuildYear,f.Name as Fitment,Facility AS FacilityID,ShareReq,TradeReq,HouseDetail, b.Name as HomeOwner,b.Handphone AS Handphone,b.ID AS CustomerID,Address " +
+                     "SELECT a.ID AS HouseID,HouseNo,HouseUse,Consultant,HouseSrc,d.Name as HouseState,City, e.Name AS HouseType,Area,CStr([Floor])+'/'+CStr(FloorSum) AS [Floor1], Price,[Property],BuildYear,f.Name as Fitment,Facility AS FacilityID,ShareReq,TradeReq,HouseDetail, b.Name as Customer,b.Handphone AS Handphone,b.ID AS CustomerID,Address " +
                      " FROM T_House a,T_Customer b,T_BaseDetail d,T_BaseDetail e,T_BaseDetail f " +
                      " WHERE a.Customer=b.ID AND a.HomeOwner=0 AND  d.ID=a.HouseState AND e.ID=a.HouseType AND f.ID=a.Fitment" +
                      ")a where 1=1 "

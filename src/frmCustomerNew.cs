@@ -1434,6 +1434,7 @@ namespace HouseAgentCS
 
                 SQLAssistant.ExecuteTrans(strList);
             }
+            this.DialogResult = DialogResult.OK;
             this.Close();
         }
 

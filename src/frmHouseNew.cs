@@ -255,7 +255,9 @@ namespace HouseAgentCS
 
             }
 
-            // The form closes once the statements have been handed to ExecuteTrans.
+            // The form closes with OK once the statements have been handed to ExecuteTrans, so
+            // the list that opened it reloads.
+            this.DialogResult = DialogResult.OK;
             this.Close();
         }
 

@@ -89,6 +89,17 @@ namespace Infragistics.Win.UltraWinToolbars
 
         /// <summary>The strip item that shows this tool.</summary>
         internal abstract ToolStripItem CreateItem();
+
+        /// <summary>
+        /// A hosted text box or combo is disposed with its form; left to the finalizer, Mono would lay it
+        /// out from the finalizer thread, after the display may be gone.
+        /// </summary>
+        internal static T Hosted<T>(T item) where T : ToolStripControlHost
+        {
+            GC.SuppressFinalize(item);
+            GC.SuppressFinalize(item.Control);
+            return item;
+        }
     }
 
     public class ButtonTool : ToolBase
@@ -129,7 +140,7 @@ namespace Infragistics.Win.UltraWinToolbars
                 TextBoxTool root = (TextBoxTool)Root;
                 if (root.box == null)
                 {
-                    root.box = new ToolStripTextBox(Key);
+                    root.box = Hosted(new ToolStripTextBox(Key));
                     root.box.Width = ShownWidth;
                 }
                 return root.box;
@@ -161,7 +172,7 @@ namespace Infragistics.Win.UltraWinToolbars
                 MaskedEditTool root = (MaskedEditTool)Root;
                 if (root.box == null)
                 {
-                    root.box = new ToolStripTextBox(Key);
+                    root.box = Hosted(new ToolStripTextBox(Key));
                     root.box.Width = ShownWidth;
                 }
                 return root.box;
@@ -206,7 +217,7 @@ namespace Infragistics.Win.UltraWinToolbars
                 ComboBoxTool root = (ComboBoxTool)Root;
                 if (root.box == null)
                 {
-                    ToolStripComboBox box = new ToolStripComboBox(Key);
+                    ToolStripComboBox box = Hosted(new ToolStripComboBox(Key));
                     box.DropDownStyle = ComboBoxStyle.DropDownList;
                     box.Width = ShownWidth;
                     ValueListItemsCollection items = root.valueList.ValueListItems;
