@@ -94,6 +94,14 @@ namespace Infragistics.Win.UltraWinToolbars
         /// A hosted text box or combo is disposed with its form; left to the finalizer, Mono would lay it
         /// out from the finalizer thread, after the display may be gone.
         /// </summary>
+        internal static ToolStripTextBox TextBox(string key, int width)
+        {
+            ToolStripTextBox box = Hosted(new ToolStripTextBox(key));
+            box.BorderStyle = BorderStyle.FixedSingle;
+            box.TextBox.MinimumSize = new System.Drawing.Size(width, 0);
+            return box;
+        }
+
         internal static T Hosted<T>(T item) where T : ToolStripControlHost
         {
             GC.SuppressFinalize(item);
@@ -140,8 +148,7 @@ namespace Infragistics.Win.UltraWinToolbars
                 TextBoxTool root = (TextBoxTool)Root;
                 if (root.box == null)
                 {
-                    root.box = Hosted(new ToolStripTextBox(Key));
-                    root.box.Width = ShownWidth;
+                    root.box = TextBox(Key, ShownWidth);
                 }
                 return root.box;
             }
@@ -172,8 +179,7 @@ namespace Infragistics.Win.UltraWinToolbars
                 MaskedEditTool root = (MaskedEditTool)Root;
                 if (root.box == null)
                 {
-                    root.box = Hosted(new ToolStripTextBox(Key));
-                    root.box.Width = ShownWidth;
+                    root.box = TextBox(Key, ShownWidth);
                 }
                 return root.box;
             }
