@@ -276,8 +276,8 @@ namespace HouseAgentCS.Tests
                 Ui.ClickTool(main, "TBTOOLCalendar");
                 frmSampleToolCalendar calendar = Application.OpenForms.OfType<frmSampleToolCalendar>().Single();
                 UltraMonthViewMulti months = Ui.Get<UltraMonthViewMulti>(calendar, "ultraMonthViewMulti1");
-                Assert.Equal(new System.Drawing.Size(4, 3), months.CalendarDimensions);
-                Assert.True(months.ShowWeekNumbers);
+                Assert.Equal(new System.Drawing.Size(4, 3), months.MonthDimensions);
+                Assert.True(months.WeekNumbersVisible);
                 Ui.Press(calendar, "btnClose");
                 Assert.True(calendar.IsDisposed);
             }

@@ -244,16 +244,56 @@ namespace Infragistics.Win.UltraWinSchedule
         public Appearance HolidayAppearance { get; set; }
     }
 
-    /// <summary>Shows MonthDimensions months at once.</summary>
-    public class UltraMonthViewMulti : MonthCalendar, ISupportInitialize
+    /// <summary>Draws MonthDimensions months from the current one, each with its week numbers when WeekNumbersVisible.</summary>
+    public class UltraMonthViewMulti : Control, ISupportInitialize
     {
+        private static readonly StringFormat Centered = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center };
+        private Size monthDimensions = new Size(1, 1);
+        private bool weekNumbersVisible;
+
+        public UltraMonthViewMulti()
+        {
+            DoubleBuffered = true;
+        }
+
         public UIElementBorderStyle BorderStyleCalendar { get; set; }
         public UIElementBorderStyle BorderStyleMonthPopup { get; set; }
         public UIElementButtonStyle ButtonStyle { get; set; }
         public UltraCalendarInfo CalendarInfo { get; set; }
         public UltraCalendarLook CalendarLook { get; set; }
-        public Size MonthDimensions { get { return CalendarDimensions; } set { CalendarDimensions = value; } }
-        public bool WeekNumbersVisible { get { return ShowWeekNumbers; } set { ShowWeekNumbers = value; } }
+        public Size MonthDimensions { get { return monthDimensions; } set { monthDimensions = value; Invalidate(); } }
+        public bool WeekNumbersVisible { get { return weekNumbersVisible; } set { weekNumbersVisible = value; Invalidate(); } }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            int width = Width / monthDimensions.Width, height = Height / monthDimensions.Height;
+            DateTime first = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            for (int i = 0; i < monthDimensions.Width * monthDimensions.Height; i++)
+                DrawMonth(e.Graphics, first.AddMonths(i), new Rectangle(i % monthDimensions.Width * width, i / monthDimensions.Width * height, width, height));
+        }
+
+        private void DrawMonth(Graphics g, DateTime month, Rectangle area)
+        {
+            int weekColumn = weekNumbersVisible ? 1 : 0;
+            int cellWidth = area.Width / (7 + weekColumn), cellHeight = area.Height / 8;
+            Func<int, int, Rectangle> cell = (row, column) => new Rectangle(area.X + column * cellWidth, area.Y + row * cellHeight, cellWidth, cellHeight);
+            g.DrawString(month.ToString("yyyy年M月"), Font, Brushes.Black, new Rectangle(area.X, area.Y, area.Width, cellHeight), Centered);
+            for (int day = 0; day < 7; day++)
+                g.DrawString("日一二三四五六".Substring(day, 1), Font, Brushes.Gray, cell(1, day + weekColumn), Centered);
+            int offset = (int)month.DayOfWeek;
+            for (int day = 0; day < DateTime.DaysInMonth(month.Year, month.Month); day++)
+            {
+                DateTime date = month.AddDays(day);
+                int row = (offset + day) / 7 + 2, column = (offset + day) % 7;
+                if (weekNumbersVisible && (column == 0 || day == 0))
+                {
+                    int week = System.Globalization.CultureInfo.InvariantCulture.Calendar.GetWeekOfYear(date, System.Globalization.CalendarWeekRule.FirstDay, DayOfWeek.Sunday);
+                    g.DrawString(week.ToString(), Font, Brushes.SteelBlue, cell(row, 0), Centered);
+                }
+                g.DrawString(date.Day.ToString(), Font, date == DateTime.Today ? Brushes.Red : Brushes.Black, cell(row, column + weekColumn), Centered);
+            }
+        }
+
         public void BeginInit() { }
         public void EndInit() { }
     }
