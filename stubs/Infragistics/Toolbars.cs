@@ -245,30 +245,9 @@ namespace Infragistics.Win.UltraWinToolbars
 
     public class ToolsCollection : List<ToolBase>
     {
-        private readonly UltraToolbarsManager manager;
-
-        internal ToolsCollection(UltraToolbarsManager manager)
-        {
-            this.manager = manager;
-        }
-
         public ToolBase this[string key]
         {
             get { return Find(tool => tool.Key == key); }
-        }
-
-        public void AddRange(ToolBase[] tools)
-        {
-            foreach (ToolBase tool in tools)
-            {
-                if (manager != null) tool.Manager = manager;
-                Add(tool);
-            }
-        }
-
-        internal void Attach(UltraToolbarsManager owner)
-        {
-            ForEach(tool => tool.Manager = owner);
         }
     }
 
@@ -284,7 +263,7 @@ namespace Infragistics.Win.UltraWinToolbars
 
     public class UltraToolbar
     {
-        private readonly ToolsCollection tools = new ToolsCollection(null);
+        private readonly ToolsCollection tools = new ToolsCollection();
         private readonly ToolbarSettings settings = new ToolbarSettings();
 
         public UltraToolbar(string key)
@@ -301,28 +280,9 @@ namespace Infragistics.Win.UltraWinToolbars
         public ToolbarSettings Settings { get { return settings; } }
     }
 
-    public class UltraToolbarsCollection : List<UltraToolbar>
-    {
-        private readonly UltraToolbarsManager manager;
-
-        internal UltraToolbarsCollection(UltraToolbarsManager manager)
-        {
-            this.manager = manager;
-        }
-
-        public void AddRange(UltraToolbar[] toolbars)
-        {
-            foreach (UltraToolbar toolbar in toolbars)
-            {
-                toolbar.Tools.Attach(manager);
-                Add(toolbar);
-            }
-        }
-    }
-
     public class RibbonGroup
     {
-        private readonly ToolsCollection tools = new ToolsCollection(null);
+        private readonly ToolsCollection tools = new ToolsCollection();
 
         public RibbonGroup(string key)
         {
@@ -358,7 +318,7 @@ namespace Infragistics.Win.UltraWinToolbars
 
     public class ApplicationMenuArea
     {
-        private readonly ToolsCollection tools = new ToolsCollection(null);
+        private readonly ToolsCollection tools = new ToolsCollection();
         private readonly ToolAreaSettings settings = new ToolAreaSettings();
 
         public int MaxWidth { get; set; }
@@ -425,8 +385,8 @@ namespace Infragistics.Win.UltraWinToolbars
     /// <summary>At EndInit, draws the ribbon (application menu and visible tabs) and each toolbar into the top dock area.</summary>
     public class UltraToolbarsManager : Component, ISupportInitialize
     {
-        private readonly ToolsCollection tools;
-        private readonly UltraToolbarsCollection toolbars;
+        private readonly ToolsCollection tools = new ToolsCollection();
+        private readonly List<UltraToolbar> toolbars = new List<UltraToolbar>();
         private readonly Ribbon ribbon = new Ribbon();
         internal readonly List<UltraToolbarsDockArea> DockAreas = new List<UltraToolbarsDockArea>();
 
@@ -435,8 +395,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public UltraToolbarsManager(IContainer container)
         {
             container.Add(this);
-            tools = new ToolsCollection(this);
-            toolbars = new UltraToolbarsCollection(this);
         }
 
         public int DesignerFlags { get; set; }
@@ -449,7 +407,7 @@ namespace Infragistics.Win.UltraWinToolbars
         public ToolbarStyle Style { get; set; }
         public Ribbon Ribbon { get { return ribbon; } }
         public ToolsCollection Tools { get { return tools; } }
-        public UltraToolbarsCollection Toolbars { get { return toolbars; } }
+        public List<UltraToolbar> Toolbars { get { return toolbars; } }
 
         internal void OnToolClick(ToolBase tool)
         {
