@@ -94,8 +94,7 @@ namespace HouseAgentCS
                         strSql = "delete from T_House where ID=" + strID;
                         DBAssistant.SQLAssistant.ExecuteNonQuery(strSql);
 
-                        strFacilityID = gvData.SelectedRows[0].Cells["gcFacilityID"].Value.ToString();
-                        strSql = "delete from T_HouseFacility where ID=" + strFacilityID;
+                        strSql = "delete from T_HouseFacility where HouseID=" + strID;
                         DBAssistant.SQLAssistant.ExecuteNonQuery(strSql);
 
                         strCustomer = gvData.SelectedRows[0].Cells["gcCustomerID"].Value.ToString();
@@ -283,15 +282,15 @@ namespace HouseAgentCS
 
             if ((strPriceMin != "") && (strPriceMax == ""))
             {
-                strSql = strSql + "and Price>=" + strPriceMin + strM;
+                strSql = strSql + "and Price*iif(HouseUse=0,10000,1)>=" + strPriceMin + strM;
             }
             else if ((strPriceMin != "") && (strPriceMax != ""))
             {
-                strSql = strSql + "and Price>=" + strPriceMin + strM + " and Price<=" + strPriceMax + strM;
+                strSql = strSql + "and Price*iif(HouseUse=0,10000,1)>=" + strPriceMin + strM + " and Price*iif(HouseUse=0,10000,1)<=" + strPriceMax + strM;
             }
             else if ((strPriceMin == "") && (strPriceMax != ""))
             {
-                strSql = strSql + "and Price<=" + strPriceMax + strM;
+                strSql = strSql + "and Price*iif(HouseUse=0,10000,1)<=" + strPriceMax + strM;
             }
 
             DataSet myDataSet = DBAssistant.SQLAssistant.Execute(strSql);

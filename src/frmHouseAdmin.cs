@@ -142,12 +142,12 @@ namespace HouseAgentCS
             double multiple = strPriceUnit == "万" ? 10000 : 1;
             if (priceMin != null)
             {
-                strSql += " and Price>=?";
+                strSql += " and Price*iif(HouseUse=0,10000,1)>=?";
                 values.Add(Convert.ToDouble(priceMin) * multiple);
             }
             if (priceMax != null)
             {
-                strSql += " and Price<=?";
+                strSql += " and Price*iif(HouseUse=0,10000,1)<=?";
                 values.Add(Convert.ToDouble(priceMax) * multiple);
             }
             gvData.DataSource = SQLAssistant.Execute(strSql, values.ToArray()).Tables[0].DefaultView;

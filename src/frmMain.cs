@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinExplorerBar;
 using Infragistics.Win.UltraWinStatusBar;
@@ -713,10 +714,10 @@ namespace HouseAgentCS
                     {
                         frmHouseNew intAPPHouse = new frmHouseNew();
                         intAPPHouse.TransferWinFormValue("添加新房源...", "", "", "", null, null, null);
-                        // The dialog result is read, but nothing follows on OK.
                         if (intAPPHouse.ShowDialog() == DialogResult.OK)
                         {
-
+                            foreach (frmHouseAdmin page in PanelMain.Controls.OfType<frmHouseAdmin>())
+                                page.LoadData();
                         }
                         break;
                     }
@@ -748,7 +749,8 @@ namespace HouseAgentCS
                         intAPPCum.TransferWinFormValue("添加新客户...", "", "", "", null, null, null);
                         if (intAPPCum.ShowDialog() == DialogResult.OK)
                         {
-
+                            foreach (frmCustomerAdmin page in PanelMain.Controls.OfType<frmCustomerAdmin>())
+                                page.LoadData();
                         }
                         break;
                     }

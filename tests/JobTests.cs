@@ -153,14 +153,20 @@ namespace HouseAgentCS.Tests
                     Ui.ClickTool(page, "TBHouseEdit");
                 Assert.Equal("中山路8号", Ui.Query("SELECT Address FROM T_House").Rows[0][0]);
 
+                // A rental added from the ribbon shows in the open list; its 120 is in 元, the sale's in 万.
+                using (Ui.WhenOpen<frmHouseNew>(f => { Ui.Get<UltraOptionSet>(f, "rbHouseUse").CheckedIndex = 1; FillHouse(f, "周十", "中山路9号"); }))
+                    Ui.ClickTool(main, "TBHSNewHS");
+                Assert.Equal(new[] { "王五", "周十" }, Column(grid, "gcPerson"));
+
                 UltraToolbarsManager tools = Ui.Get<UltraToolbarsManager>(page, "ultraToolbarsManager");
                 ((TextBoxTool)tools.Toolbars[0].Tools["TBHouseTxtAddr"]).Text = "中山";
                 ((MaskedEditTool)tools.Toolbars[0].Tools["TBHouseTxtPriceMin"]).Value = "100";
+                ((MaskedEditTool)tools.Toolbars[0].Tools["TBHouseTxtPriceMax"]).Value = "200";
                 Ui.ClickTool(page, "TBHouseQueryBtn");
-                Assert.Single(Column(grid, "gcPerson"));
+                Assert.Equal(new[] { "周十" }, Column(grid, "gcPerson"));
                 ((ComboBoxTool)tools.Toolbars[0].Tools["TBHousecbPriceUnit"]).SelectedIndex = 1;
                 Ui.ClickTool(page, "TBHouseQueryBtn");
-                Assert.Empty(Column(grid, "gcPerson"));
+                Assert.Equal(new[] { "王五" }, Column(grid, "gcPerson"));
 
                 Ui.ClickTool(main, "TBHSQueryHS");
                 page = Ui.Page<frmHouseAdmin>(main);
@@ -168,8 +174,8 @@ namespace HouseAgentCS.Tests
                 Select(grid, 0);
                 using (Ui.AnswerMessage(DialogResult.Yes))
                     Ui.ClickTool(page, "TBHouseDelete");
-                Assert.Empty(Column(grid, "gcPerson"));
-                Assert.Equal(0L, Ui.Query("SELECT (SELECT COUNT(*) FROM T_House)+(SELECT COUNT(*) FROM T_HouseFacility)+(SELECT COUNT(*) FROM T_HomeOwner)").Rows[0][0]);
+                Assert.Equal(new[] { "周十" }, Column(grid, "gcPerson"));
+                Assert.Equal(3L, Ui.Query("SELECT (SELECT COUNT(*) FROM T_House)+(SELECT COUNT(*) FROM T_HouseFacility)+(SELECT COUNT(*) FROM T_HomeOwner)").Rows[0][0]);
             }
         }
 
@@ -204,16 +210,25 @@ namespace HouseAgentCS.Tests
                     Ui.ClickTool(page, "TBCustomerEdit");
                 Assert.Equal(new[] { "赵七" }, Column(grid, "gcPerson"));
 
+                using (Ui.WhenOpen<frmCustomerNew>(f => { Ui.Get<UltraOptionSet>(f, "rbHouseUse").CheckedIndex = 1; FillHouse(f, "周十", "越秀路3号"); }))
+                    Ui.ClickTool(main, "TBCUNewCustomer");
+                Assert.Equal(new[] { "赵七", "周十" }, Column(grid, "gcPerson"));
+
                 UltraToolbarsManager tools = Ui.Get<UltraToolbarsManager>(page, "ultraToolbarsManager");
                 ((TextBoxTool)tools.Toolbars[0].Tools["TBCustomerTxtAddr"]).Text = "越秀";
+                ((MaskedEditTool)tools.Toolbars[0].Tools["TBCustomerTxtPriceMin"]).Value = "100";
+                ((MaskedEditTool)tools.Toolbars[0].Tools["TBCustomerTxtPriceMax"]).Value = "200";
+                Ui.ClickTool(page, "TBCustomerQueryBtn");
+                Assert.Equal(new[] { "周十" }, Column(grid, "gcPerson"));
+                ((ComboBoxTool)tools.Toolbars[0].Tools["TBCustomercbPriceUnit"]).SelectedIndex = 1;
                 Ui.ClickTool(page, "TBCustomerQueryBtn");
                 Assert.Equal(new[] { "赵七" }, Column(grid, "gcPerson"));
 
                 Select(grid, 0);
                 using (Ui.AnswerMessage(DialogResult.Yes))
                     Ui.ClickTool(page, "TBCustomerDelete");
-                Assert.Empty(Column(grid, "gcPerson"));
-                Assert.Equal(0, Ui.Query("SELECT * FROM T_Customer").Rows.Count);
+                Assert.Equal(new[] { "周十" }, Column(grid, "gcPerson"));
+                Assert.Equal(3L, Ui.Query("SELECT (SELECT COUNT(*) FROM T_House)+(SELECT COUNT(*) FROM T_HouseFacility)+(SELECT COUNT(*) FROM T_Customer)").Rows[0][0]);
             }
         }
 
