@@ -194,6 +194,7 @@ namespace HouseAgentCS
             this.gcCustomerID.DataPropertyName = "CustomerID";
             this.gcCustomerID.HeaderText = "gcCustomerID";
             this.gcCustomerID.Name = "gcCustomerID";
+            this.gcCustomerID.Visible = false;
             // 
             // panelEmployeeMain
             // 

@@ -52,11 +52,14 @@ namespace HouseAgentCS
                     {
                         LoadData();
                     }
+                    frmCustomerNewAdd.Dispose();
                     #endregion
                     break;
 
                 case "TBCustomerEdit":
                     #region 编辑客户
+                    if (gvData.SelectedRows.Count == 0)
+                        return;
                     strID = gvData.SelectedRows[0].Cells["gcHouseID"].Value.ToString();
                     strFacilityID = gvData.SelectedRows[0].Cells["gcFacilityID"].Value.ToString();
                     strCustomer = gvData.SelectedRows[0].Cells["gcCustomerID"].Value.ToString();
@@ -83,11 +86,14 @@ namespace HouseAgentCS
                     {
                         LoadData();
                     }
+                    frmCustomerNewEdit.Dispose();
                     #endregion
                     break;
 
                 case "TBCustomerDelete":
                     #region 删除客户
+                    if (gvData.SelectedRows.Count == 0)
+                        return;
                     if (MessageBox.Show("您确认删除该条信息吗？", "友情提示", MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
                         strID = gvData.SelectedRows[0].Cells["gcHouseID"].Value.ToString();
@@ -148,6 +154,8 @@ namespace HouseAgentCS
         private void gvData_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             #region 编辑客户
+            if (gvData.SelectedRows.Count == 0)
+                return;
             string strID = gvData.SelectedRows[0].Cells["gcHouseID"].Value.ToString();
             string strFacilityID = gvData.SelectedRows[0].Cells["gcFacilityID"].Value.ToString();
             string strCustomer = gvData.SelectedRows[0].Cells["gcCustomerID"].Value.ToString();
@@ -179,6 +187,7 @@ namespace HouseAgentCS
             {
                 LoadData();
             }
+            frmCustomerNewEdit.Dispose();
             #endregion
         }
 

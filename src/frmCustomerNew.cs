@@ -1204,7 +1204,9 @@ namespace HouseAgentCS
                     if (intIndex != -1)
                         cbCity.SelectedIndex = intIndex;
                     txtAddress.Text = dtHouse.Rows[0]["Address"].ToString();
-                    cbHouseType.SelectedText = dtHouse.Rows[0]["HouseType"].ToString();
+                    intIndex = cbHouseType.FindString(dtHouse.Rows[0]["HouseType"].ToString());
+                    if (intIndex != -1)
+                        cbHouseType.SelectedIndex = intIndex;
                     txtArea.Value = dtHouse.Rows[0]["Area"].ToString();
                     txtFloor.Value = dtHouse.Rows[0]["Floor"].ToString();
                     txtFloorSum.Value = dtHouse.Rows[0]["FloorSum"].ToString();
@@ -1311,6 +1313,12 @@ namespace HouseAgentCS
         {
             string strSql = "";
             List<string> strList = new List<string>(3);
+            if (cbPerson.SelectedItem == null || cbHouseSrc.SelectedItem == null || cbHouseState.SelectedItem == null || cbCity.SelectedItem == null ||
+                cbHouseType.SelectedItem == null || cbProperty.SelectedItem == null || cbFitment.SelectedItem == null || cbShareReq.SelectedItem == null)
+            {
+                MessageBox.Show("请为每个下拉列表选择一项！", "友情提示");
+                return;
+            }
             //编辑SQL字符串
             if (CustomerID == "")
             {

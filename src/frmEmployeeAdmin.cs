@@ -365,6 +365,7 @@ namespace HouseAgentCS
 					if (frmEmployeeAdd.ShowDialog() == DialogResult.OK) {
 						this.LoadData();
 					}
+					frmEmployeeAdd.Dispose();
 					break;
 				case "TBEmployeeEdit":
 					if (gvData.SelectedRows.Count == 0) {
@@ -380,6 +381,7 @@ namespace HouseAgentCS
 					if (frmEmployeeEdit.ShowDialog() == DialogResult.OK) {
 						this.LoadData();
 					}
+					frmEmployeeEdit.Dispose();
 					break;
 
 				case "TBEmployeeDelete":
@@ -422,6 +424,7 @@ namespace HouseAgentCS
 			if (frmEmployeeEdit.ShowDialog() == DialogResult.OK) {
 				this.LoadData();
 			}
+			frmEmployeeEdit.Dispose();
 		}
 	}
 }

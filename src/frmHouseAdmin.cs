@@ -59,6 +59,7 @@ namespace HouseAgentCS
                     {
                         LoadData();
                     }
+                    frmHouseNewAdd.Dispose();
                     break;
 
                 case "TBHouseEdit":
@@ -117,6 +118,7 @@ namespace HouseAgentCS
             {
                 LoadData();
             }
+            frmHouseNewEdit.Dispose();
         }
 
         /// <summary>按房屋类型、状态、价格区间（元/万）和地址查询；“全部”与空值不作条件。</summary>

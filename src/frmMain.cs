@@ -606,6 +606,8 @@ namespace HouseAgentCS
         {
             // This must run before Load, which reads status panels and PanelMain.
             InitializeComponent();
+            // A page cleared from the main panel is never shown again, so it is disposed.
+            PanelMain.ControlRemoved += delegate(object sender, ControlEventArgs e) { e.Control.Dispose(); };
         }
 
         /// <summary>
@@ -650,7 +652,7 @@ namespace HouseAgentCS
             rcEBar.SetCustomizedString("NavigationPaneOptionsDialog_MoveDownButton_AccessibleDescription", "按顺序向下移动");
             rcEBar.SetCustomizedString("NavigationPaneOptionsDialog_MoveUpButton", "向上");
             rcEBar.SetCustomizedString("NavigationPaneOptionsDialog_MoveUpButton_AccessibleDescription", "按顺序向上移动");
-            rcEBar.SetCustomizedString("NavigationPaneOptionsDialog_OKButton ", "确定");
+            rcEBar.SetCustomizedString("NavigationPaneOptionsDialog_OKButton", "确定");
             rcEBar.SetCustomizedString("NavigationPaneOptionsDialog_ResetButton", "重设");
             rcEBar.SetCustomizedString("NavigationPaneOptionsDialog_ResetButton_AccessibleDescription", "重设顺序");
 

@@ -102,7 +102,9 @@ namespace HouseAgentCS.Tests
             {
                 Assert.Single(Ui.All(main).OfType<frmIndex>());
                 Ui.ClickTool(main, "TBCUQueryCU");
+                frmCustomerAdmin list = Ui.Page<frmCustomerAdmin>(main);
                 Ui.ClickTool(main, "TBINDEXFirst");
+                Assert.True(list.IsDisposed);
                 frmIndex index = Ui.Page<frmIndex>(main);
                 Assert.Contains("管理员", Ui.Get<Control>(index, "lblEmployee").Text);
             }
@@ -149,7 +151,8 @@ namespace HouseAgentCS.Tests
                 Assert.Equal("3/10", Column(grid, "gcFloor")[0]);
 
                 Select(grid, 0);
-                using (Ui.WhenOpen<frmHouseNew>(f => { Assert.Equal("王五", Ui.Get<Control>(f, "txtName").Text); Ui.SetText(f, "txtAddress", "中山路8号"); Ui.Press(f, "btnSave"); }))
+                string type = Column(grid, "gcHouseType")[0];
+                using (Ui.WhenOpen<frmHouseNew>(f => { Assert.Equal("王五", Ui.Get<Control>(f, "txtName").Text); Assert.Equal(type, Ui.Get<Control>(f, "cbHouseType").Text); Ui.SetText(f, "txtAddress", "中山路8号"); Ui.Press(f, "btnSave"); }))
                     Ui.ClickTool(page, "TBHouseEdit");
                 Assert.Equal("中山路8号", Ui.Query("SELECT Address FROM T_House").Rows[0][0]);
 
@@ -184,8 +187,18 @@ namespace HouseAgentCS.Tests
         {
             using (frmMain main = Ui.StartMain())
             {
-                using (Ui.WhenOpen<frmCustomerNew>(f => FillHouse(f, "赵六", "越秀路2号")))
+                // The logged-in employee, renamed since, is not in the consultant list: save asks for one.
+                SQLAssistant.ExecuteNonQuery("UPDATE T_Employee SET Name='王管理'");
+                string message = null;
+                using (Ui.WhenOpen<frmCustomerNew>(f =>
+                {
+                    using (Ui.AnswerMessage(DialogResult.OK, text => message = text))
+                        FillHouse(f, "赵六", "越秀路2号");
+                    Ui.Get<UltraComboEditor>(f, "cbPerson").SelectedIndex = 0;
+                    Ui.Press(f, "btnSave");
+                }))
                     Ui.ClickTool(main, "TBCUNewCustomer");
+                Assert.Equal("请为每个下拉列表选择一项！", message);
                 DataRow house = Ui.Query("SELECT * FROM T_House").Rows.Cast<DataRow>().Single();
                 Assert.Equal(0L, house["HomeOwner"]);
                 Assert.Equal("赵六", Ui.Query("SELECT Name FROM T_Customer WHERE ID=?", house["Customer"]).Rows[0][0]);
@@ -206,7 +219,8 @@ namespace HouseAgentCS.Tests
                 Assert.Equal(new[] { "赵六" }, Column(grid, "gcPerson"));
 
                 Select(grid, 0);
-                using (Ui.WhenOpen<frmCustomerNew>(f => { Ui.SetText(f, "txtName", "赵七"); Ui.Press(f, "btnSave"); }))
+                string type = Column(grid, "gcHouseType")[0];
+                using (Ui.WhenOpen<frmCustomerNew>(f => { Assert.Equal(type, Ui.Get<Control>(f, "cbHouseType").Text); Ui.SetText(f, "txtName", "赵七"); Ui.Press(f, "btnSave"); }))
                     Ui.ClickTool(page, "TBCustomerEdit");
                 Assert.Equal(new[] { "赵七" }, Column(grid, "gcPerson"));
 
@@ -228,6 +242,14 @@ namespace HouseAgentCS.Tests
                 using (Ui.AnswerMessage(DialogResult.Yes))
                     Ui.ClickTool(page, "TBCustomerDelete");
                 Assert.Equal(new[] { "周十" }, Column(grid, "gcPerson"));
+                Assert.Equal(3L, Ui.Query("SELECT (SELECT COUNT(*) FROM T_House)+(SELECT COUNT(*) FROM T_HouseFacility)+(SELECT COUNT(*) FROM T_Customer)").Rows[0][0]);
+
+                // With no row in the list, edit and delete do nothing.
+                ((TextBoxTool)tools.Toolbars[0].Tools["TBCustomerTxtAddr"]).Text = "无此地址";
+                Ui.ClickTool(page, "TBCustomerQueryBtn");
+                Ui.ClickTool(page, "TBCustomerEdit");
+                using (Ui.AnswerMessage(DialogResult.Yes))
+                    Ui.ClickTool(page, "TBCustomerDelete");
                 Assert.Equal(3L, Ui.Query("SELECT (SELECT COUNT(*) FROM T_House)+(SELECT COUNT(*) FROM T_HouseFacility)+(SELECT COUNT(*) FROM T_Customer)").Rows[0][0]);
             }
         }

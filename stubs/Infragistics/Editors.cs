@@ -124,19 +124,6 @@ namespace Infragistics.Win.UltraWinEditors
             set { base.DropDownStyle = value == DropDownStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown; }
         }
 
-        /// <summary>On a drop-down list, selects the item shown with this text.</summary>
-        public new string SelectedText
-        {
-            get { return base.SelectedText; }
-            set
-            {
-                if (base.DropDownStyle == ComboBoxStyle.DropDownList)
-                    SelectedIndex = FindStringExact(value);
-                else
-                    base.SelectedText = value;
-            }
-        }
-
         public void BeginInit() { }
         public void EndInit() { }
     }
