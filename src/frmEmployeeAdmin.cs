@@ -61,18 +61,18 @@ namespace HouseAgentCS
 			Infragistics.Win.UltraWinToolbars.ButtonTool ButtonTool4 = new Infragistics.Win.UltraWinToolbars.ButtonTool("TBEMPQueryBtn");
 			Infragistics.Win.UltraWinToolbars.ButtonTool ButtonTool5 = new Infragistics.Win.UltraWinToolbars.ButtonTool("TBEMPQueryAdvance");
 			Infragistics.Win.Appearance Appearance2 = new Infragistics.Win.Appearance();
-			Infragistics.Win.UltraWinToolbars.ButtonTool ButtonTool1_18_0 = new Infragistics.Win.UltraWinToolbars.ButtonTool("TBEmployeeAdd");
-			Infragistics.Win.Appearance Appearance1_18_1 = new Infragistics.Win.Appearance();
-			Infragistics.Win.UltraWinToolbars.ButtonTool ButtonTool2_19_0 = new Infragistics.Win.UltraWinToolbars.ButtonTool("TBEmployeeEdit");
-			Infragistics.Win.UltraWinToolbars.ButtonTool ButtonTool3_20_0 = new Infragistics.Win.UltraWinToolbars.ButtonTool("TBEmployeeDelete");
-			Infragistics.Win.UltraWinToolbars.LabelTool LabelTool2_21_0 = new Infragistics.Win.UltraWinToolbars.LabelTool("TBEMPLabelCode");
-			Infragistics.Win.UltraWinToolbars.TextBoxTool TextBoxTool2_22_0 = new Infragistics.Win.UltraWinToolbars.TextBoxTool("TBEMPTextCode");
-			Infragistics.Win.UltraWinToolbars.LabelTool LabelTool1_23_0 = new Infragistics.Win.UltraWinToolbars.LabelTool("TBEMPLabelName");
-			Infragistics.Win.UltraWinToolbars.TextBoxTool TextBoxTool1_24_0 = new Infragistics.Win.UltraWinToolbars.TextBoxTool("TBEMPTextName");
-			Infragistics.Win.UltraWinToolbars.ButtonTool ButtonTool4_25_0 = new Infragistics.Win.UltraWinToolbars.ButtonTool("TBEMPQueryBtn");
-			Infragistics.Win.Appearance Appearance1_25_1 = new Infragistics.Win.Appearance();
-			Infragistics.Win.Appearance Appearance2_25_2 = new Infragistics.Win.Appearance();
-			Infragistics.Win.UltraWinToolbars.ButtonTool ButtonTool5_26_0 = new Infragistics.Win.UltraWinToolbars.ButtonTool("TBEMPQueryAdvance");
+			Infragistics.Win.UltraWinToolbars.ButtonTool ButtonTool6 = new Infragistics.Win.UltraWinToolbars.ButtonTool("TBEmployeeAdd");
+			Infragistics.Win.Appearance Appearance3 = new Infragistics.Win.Appearance();
+			Infragistics.Win.UltraWinToolbars.ButtonTool ButtonTool7 = new Infragistics.Win.UltraWinToolbars.ButtonTool("TBEmployeeEdit");
+			Infragistics.Win.UltraWinToolbars.ButtonTool ButtonTool8 = new Infragistics.Win.UltraWinToolbars.ButtonTool("TBEmployeeDelete");
+			Infragistics.Win.UltraWinToolbars.LabelTool LabelTool3 = new Infragistics.Win.UltraWinToolbars.LabelTool("TBEMPLabelCode");
+			Infragistics.Win.UltraWinToolbars.TextBoxTool TextBoxTool3 = new Infragistics.Win.UltraWinToolbars.TextBoxTool("TBEMPTextCode");
+			Infragistics.Win.UltraWinToolbars.LabelTool LabelTool4 = new Infragistics.Win.UltraWinToolbars.LabelTool("TBEMPLabelName");
+			Infragistics.Win.UltraWinToolbars.TextBoxTool TextBoxTool4 = new Infragistics.Win.UltraWinToolbars.TextBoxTool("TBEMPTextName");
+			Infragistics.Win.UltraWinToolbars.ButtonTool ButtonTool9 = new Infragistics.Win.UltraWinToolbars.ButtonTool("TBEMPQueryBtn");
+			Infragistics.Win.Appearance Appearance4 = new Infragistics.Win.Appearance();
+			Infragistics.Win.Appearance Appearance5 = new Infragistics.Win.Appearance();
+			Infragistics.Win.UltraWinToolbars.ButtonTool ButtonTool10 = new Infragistics.Win.UltraWinToolbars.ButtonTool("TBEMPQueryAdvance");
 			this.gvData = new System.Windows.Forms.DataGridView();
 			this.gcID = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.gcCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -264,49 +264,49 @@ namespace HouseAgentCS
 			UltraToolbar1.Settings.ToolSpacing = 0;
 			UltraToolbar1.Text = "UltraToolbar";
 			this.ultraToolbarsManager.Toolbars.AddRange(new Infragistics.Win.UltraWinToolbars.UltraToolbar[] { UltraToolbar1 });
-			Appearance1_18_1.BorderColor = Color.Blue;
-			Appearance1_18_1.BorderColor2 = Color.Blue;
-			ButtonTool1_18_0.SharedPropsInternal.AppearancesSmall.AppearanceOnToolbar = Appearance1_18_1;
-			ButtonTool1_18_0.SharedPropsInternal.Caption = "新增员工";
-			ButtonTool1_18_0.SharedPropsInternal.DisplayStyle = Infragistics.Win.UltraWinToolbars.ToolDisplayStyle.TextOnlyInMenus;
-			ButtonTool2_19_0.SharedPropsInternal.Caption = "编辑员工";
-			ButtonTool2_19_0.SharedPropsInternal.DisplayStyle = Infragistics.Win.UltraWinToolbars.ToolDisplayStyle.TextOnlyInMenus;
-			ButtonTool3_20_0.SharedPropsInternal.Caption = "删除员工";
-			ButtonTool3_20_0.SharedPropsInternal.DisplayStyle = Infragistics.Win.UltraWinToolbars.ToolDisplayStyle.TextOnlyInMenus;
-			LabelTool2_21_0.SharedPropsInternal.Caption = "员工编号：";
-			LabelTool2_21_0.SharedPropsInternal.MaxWidth = 75;
-			LabelTool2_21_0.SharedPropsInternal.MinWidth = 75;
-			LabelTool2_21_0.SharedPropsInternal.Width = 75;
-			TextBoxTool2_22_0.SharedPropsInternal.DisplayStyle = Infragistics.Win.UltraWinToolbars.ToolDisplayStyle.TextOnlyAlways;
-			TextBoxTool2_22_0.SharedPropsInternal.MaxWidth = 80;
-			TextBoxTool2_22_0.SharedPropsInternal.MinWidth = 80;
-			TextBoxTool2_22_0.SharedPropsInternal.Width = 80;
-			LabelTool1_23_0.SharedPropsInternal.Caption = "姓名：";
-			LabelTool1_23_0.SharedPropsInternal.DisplayStyle = Infragistics.Win.UltraWinToolbars.ToolDisplayStyle.TextOnlyAlways;
-			LabelTool1_23_0.SharedPropsInternal.MaxWidth = 40;
-			LabelTool1_23_0.SharedPropsInternal.MinWidth = 40;
-			TextBoxTool1_24_0.SharedPropsInternal.MaxWidth = 80;
-			TextBoxTool1_24_0.SharedPropsInternal.MinWidth = 80;
-			TextBoxTool1_24_0.SharedPropsInternal.Width = 80;
-			Appearance1_25_1.BorderColor = Color.Red;
-			ButtonTool4_25_0.SharedPropsInternal.AppearancesLarge.Appearance = Appearance1_25_1;
-			Appearance2_25_2.BorderColor = Color.Red;
-			ButtonTool4_25_0.SharedPropsInternal.AppearancesLarge.AppearanceOnToolbar = Appearance2_25_2;
-			ButtonTool4_25_0.SharedPropsInternal.Caption = "查询";
-			ButtonTool4_25_0.SharedPropsInternal.DisplayStyle = Infragistics.Win.UltraWinToolbars.ToolDisplayStyle.TextOnlyInMenus;
-			ButtonTool5_26_0.SharedPropsInternal.Caption = "高级查询";
-			ButtonTool5_26_0.SharedPropsInternal.DisplayStyle = Infragistics.Win.UltraWinToolbars.ToolDisplayStyle.TextOnlyInMenus;
-			ButtonTool5_26_0.SharedPropsInternal.Visible = false;
+			Appearance3.BorderColor = Color.Blue;
+			Appearance3.BorderColor2 = Color.Blue;
+			ButtonTool6.SharedPropsInternal.AppearancesSmall.AppearanceOnToolbar = Appearance3;
+			ButtonTool6.SharedPropsInternal.Caption = "新增员工";
+			ButtonTool6.SharedPropsInternal.DisplayStyle = Infragistics.Win.UltraWinToolbars.ToolDisplayStyle.TextOnlyInMenus;
+			ButtonTool7.SharedPropsInternal.Caption = "编辑员工";
+			ButtonTool7.SharedPropsInternal.DisplayStyle = Infragistics.Win.UltraWinToolbars.ToolDisplayStyle.TextOnlyInMenus;
+			ButtonTool8.SharedPropsInternal.Caption = "删除员工";
+			ButtonTool8.SharedPropsInternal.DisplayStyle = Infragistics.Win.UltraWinToolbars.ToolDisplayStyle.TextOnlyInMenus;
+			LabelTool3.SharedPropsInternal.Caption = "员工编号：";
+			LabelTool3.SharedPropsInternal.MaxWidth = 75;
+			LabelTool3.SharedPropsInternal.MinWidth = 75;
+			LabelTool3.SharedPropsInternal.Width = 75;
+			TextBoxTool3.SharedPropsInternal.DisplayStyle = Infragistics.Win.UltraWinToolbars.ToolDisplayStyle.TextOnlyAlways;
+			TextBoxTool3.SharedPropsInternal.MaxWidth = 80;
+			TextBoxTool3.SharedPropsInternal.MinWidth = 80;
+			TextBoxTool3.SharedPropsInternal.Width = 80;
+			LabelTool4.SharedPropsInternal.Caption = "姓名：";
+			LabelTool4.SharedPropsInternal.DisplayStyle = Infragistics.Win.UltraWinToolbars.ToolDisplayStyle.TextOnlyAlways;
+			LabelTool4.SharedPropsInternal.MaxWidth = 40;
+			LabelTool4.SharedPropsInternal.MinWidth = 40;
+			TextBoxTool4.SharedPropsInternal.MaxWidth = 80;
+			TextBoxTool4.SharedPropsInternal.MinWidth = 80;
+			TextBoxTool4.SharedPropsInternal.Width = 80;
+			Appearance4.BorderColor = Color.Red;
+			ButtonTool9.SharedPropsInternal.AppearancesLarge.Appearance = Appearance4;
+			Appearance5.BorderColor = Color.Red;
+			ButtonTool9.SharedPropsInternal.AppearancesLarge.AppearanceOnToolbar = Appearance5;
+			ButtonTool9.SharedPropsInternal.Caption = "查询";
+			ButtonTool9.SharedPropsInternal.DisplayStyle = Infragistics.Win.UltraWinToolbars.ToolDisplayStyle.TextOnlyInMenus;
+			ButtonTool10.SharedPropsInternal.Caption = "高级查询";
+			ButtonTool10.SharedPropsInternal.DisplayStyle = Infragistics.Win.UltraWinToolbars.ToolDisplayStyle.TextOnlyInMenus;
+			ButtonTool10.SharedPropsInternal.Visible = false;
 			this.ultraToolbarsManager.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
-				ButtonTool1_18_0,
-				ButtonTool2_19_0,
-				ButtonTool3_20_0,
-				LabelTool2_21_0,
-				TextBoxTool2_22_0,
-				LabelTool1_23_0,
-				TextBoxTool1_24_0,
-				ButtonTool4_25_0,
-				ButtonTool5_26_0
+				ButtonTool6,
+				ButtonTool7,
+				ButtonTool8,
+				LabelTool3,
+				TextBoxTool3,
+				LabelTool4,
+				TextBoxTool4,
+				ButtonTool9,
+				ButtonTool10
 			});
 			this.ultraToolbarsManager.ToolClick += new Infragistics.Win.UltraWinToolbars.ToolClickEventHandler(this.ultraToolbarsManager_ToolClick);
 			//
@@ -373,8 +373,7 @@ namespace HouseAgentCS
 					}
 					string empID = gvData.SelectedRows[0].Cells["gcID"].Value.ToString();
 					string strSQL1 = "SELECT " + "a.ID, a.Code, a.Name, b.Name as Sex, a.IDCard,c.Name as Degree, d.Name as Marital, a.Telephone, a.MSN, a.QQ, a.BirthDate, a.NativePlace, a.EnterDate, a.Addr, a.Memo " + "FROM T_BaseDetail AS d RIGHT JOIN " + "(T_BaseDetail AS c RIGHT JOIN " + "(T_BaseDetail AS b RIGHT JOIN " + "(SELECT * FROM T_Employee WHERE ID=" + empID + ") AS a ON b.ID = a.Sex) ON c.ID = a.Degree) ON d.ID = a.Marital " + "WHERE (((b.BaseID)=2) AND ((c.BaseID)=3) AND ((d.BaseID)=1));";
-					DataSet dsDB1 = new DataSet();
-					dsDB1 = SQLAssistant.Execute(strSQL1);
+					DataSet dsDB1 = SQLAssistant.Execute(strSQL1);
 
 					frmEmployeeNew frmEmployeeEdit = new frmEmployeeNew();
 					frmEmployeeEdit.TransferWinFormValue("编辑当前员工...", empID, dsDB1.Tables[0]);
@@ -416,11 +415,11 @@ namespace HouseAgentCS
 			if (gvData.SelectedRows.Count == 0) {
 				return;
 			}
-			string customerId = gvData.SelectedRows[0].Cells["gcID"].Value.ToString();
-			string strSQL = "SELECT a.ID,Code,a.Name,b.Name as Sex,IDCard,d.Name AS Degree, c.Name as Marital,Telephone,MSN,QQ,BirthDate,NativePlace,EnterDate,Addr,a.Memo " + "FROM (SELECT * FROM T_Employee WHERE ID=" + customerId + ")a,T_BaseDetail b,  T_BaseDetail c,T_BaseDetail d " + "WHERE a.Sex=b.ID AND b.BaseID=2 AND Marital=c.ID  AND c.BaseID=1 AND Degree=d.ID AND d.BaseID=3; ";
+			string empID = gvData.SelectedRows[0].Cells["gcID"].Value.ToString();
+			string strSQL = "SELECT a.ID,Code,a.Name,b.Name as Sex,IDCard,d.Name AS Degree, c.Name as Marital,Telephone,MSN,QQ,BirthDate,NativePlace,EnterDate,Addr,a.Memo " + "FROM (SELECT * FROM T_Employee WHERE ID=" + empID + ")a,T_BaseDetail b,  T_BaseDetail c,T_BaseDetail d " + "WHERE a.Sex=b.ID AND b.BaseID=2 AND Marital=c.ID  AND c.BaseID=1 AND Degree=d.ID AND d.BaseID=3; ";
 			DataSet dsDB = SQLAssistant.Execute(strSQL);
 			frmEmployeeNew frmEmployeeEdit = new frmEmployeeNew();
-			frmEmployeeEdit.TransferWinFormValue("编辑当前员工...", customerId, dsDB.Tables[0]);
+			frmEmployeeEdit.TransferWinFormValue("编辑当前员工...", empID, dsDB.Tables[0]);
 			if (frmEmployeeEdit.ShowDialog() == DialogResult.OK) {
 				this.LoadData();
 			}
