@@ -194,8 +194,7 @@ namespace HouseAgentCS
         private void frmCustomerAdmin_Load(object sender, EventArgs e)
         {
             gvData.AutoGenerateColumns = false;
-            DataSet myDataSet = new DataSet();
-            myDataSet = DBAssistant.SQLAssistant.Execute("SELECT ID,Name FROM T_BaseDetail where BaseID=5 order by COrder");
+            DataSet myDataSet = DBAssistant.SQLAssistant.Execute("SELECT ID,Name FROM T_BaseDetail where BaseID=5 order by COrder");
             ((Infragistics.Win.UltraWinToolbars.ComboBoxTool)(ultraToolbarsManager.Toolbars[0].Tools["TBCustomerHType"])).ValueList.ValueListItems.Add("999", "全部");
             for (int i = 0; i < myDataSet.Tables[0].Rows.Count; i++)
             {

@@ -1493,7 +1493,6 @@ namespace HouseAgentCS
             minute = DateTime.Now.Minute;
             millisecond = DateTime.Now.Millisecond;
 
-            strCode = null;
             strCode = day.ToString();
             if (month < 10)
                 strCode = strCode + "0" + month.ToString();

@@ -115,20 +115,20 @@ namespace HouseAgentCS
             // twice. They keep the COrder order from the query.
             for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
             {
-                cbSex.Items.Add((object)ds.Tables[0].Rows[i]["ID"].ToString(), ds.Tables[0].Rows[i]["Name"].ToString());
+                cbSex.Items.Add(ds.Tables[0].Rows[i]["ID"].ToString(), ds.Tables[0].Rows[i]["Name"].ToString());
             }
 
             //加载婚姻状况
             ds = DBAssistant.SQLAssistant.Execute("SELECT ID,Name FROM T_BaseDetail where BaseID=1 order by COrder");
             for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
             {
-                cbMarital.Items.Add((object)ds.Tables[0].Rows[i]["ID"].ToString(), ds.Tables[0].Rows[i]["Name"].ToString());
+                cbMarital.Items.Add(ds.Tables[0].Rows[i]["ID"].ToString(), ds.Tables[0].Rows[i]["Name"].ToString());
             }
             //用数据基础类获取数据表，加载学历
             ds = DBAssistant.SQLAssistant.Execute("SELECT ID,Name FROM T_BaseDetail where BaseID=3 order by COrder");
             for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
             {
-                cbDegree.Items.Add((object)ds.Tables[0].Rows[i]["ID"].ToString(), ds.Tables[0].Rows[i]["Name"].ToString());
+                cbDegree.Items.Add(ds.Tables[0].Rows[i]["ID"].ToString(), ds.Tables[0].Rows[i]["Name"].ToString());
             }
 
             int nCurrent = 0;   //当前选择项

@@ -35,8 +35,7 @@ namespace HouseAgentCS
             // Combos are filled on every call, so calling this twice on one form lists each entry
             // twice. Every combo stores the ID as its data value and the Name as display text; the
             // saved statements write the ID.
-            DataSet ds = null;
-            ds = SQLAssistant.Execute("SELECT ID,Name FROM T_BaseDetail where BaseID=4 order by COrder");
+            DataSet ds = SQLAssistant.Execute("SELECT ID,Name FROM T_BaseDetail where BaseID=4 order by COrder");
             for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
             {
                 cbProperty.Items.Add(ds.Tables[0].Rows[i]["ID"].ToString(), ds.Tables[0].Rows[i]["Name"].ToString());

@@ -483,8 +483,7 @@ namespace HouseAgentCS
             // pointing at a removed ID.
             List<string> sqlList = new List<string>(2);
 
-            string sql = "";
-            sql = "DELETE FROM T_UserGroup WHERE UserID=" + id + ";";
+            string sql = "DELETE FROM T_UserGroup WHERE UserID=" + id + ";";
             sqlList.Add(sql);
 
             sql = "DELETE FROM T_User WHERE [ID]=" + id;
