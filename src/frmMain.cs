@@ -669,11 +669,11 @@ namespace HouseAgentCS
 
             //打开首页
             PanelMain.Controls.Clear();
-            frmIndex intAPPHouse = new frmIndex();
-            intAPPHouse.TopLevel = false;
-            intAPPHouse.Dock = DockStyle.Fill;
-            intAPPHouse.Show();
-            PanelMain.Controls.Add(intAPPHouse);
+            frmIndex intAPPIndex = new frmIndex();
+            intAPPIndex.TopLevel = false;
+            intAPPIndex.Dock = DockStyle.Fill;
+            intAPPIndex.Show();
+            PanelMain.Controls.Add(intAPPIndex);
         }
 
         /// <summary>
@@ -693,18 +693,18 @@ namespace HouseAgentCS
                 case "TBINDEXFirst":
                     {
                         PanelMain.Controls.Clear();
-                        frmIndex intAPPHouse = new frmIndex();
-                        intAPPHouse.TopLevel = false;
-                        intAPPHouse.Dock = DockStyle.Fill;
-                        intAPPHouse.Show();
-                        PanelMain.Controls.Add(intAPPHouse);
+                        frmIndex intAPPIndex = new frmIndex();
+                        intAPPIndex.TopLevel = false;
+                        intAPPIndex.Dock = DockStyle.Fill;
+                        intAPPIndex.Show();
+                        PanelMain.Controls.Add(intAPPIndex);
                         break;
                     }
 
                 case "TBINDEXBUYSRV":
                     {
-                        frmIndexBuyService intAPPHouse = new frmIndexBuyService();
-                        intAPPHouse.ShowDialog();
+                        frmIndexBuyService intAPPIndex = new frmIndexBuyService();
+                        intAPPIndex.ShowDialog();
                         break;
                     }
 
