@@ -40,7 +40,7 @@ namespace HouseAgentCS.Tests
         }
 
         [Fact]
-        public void Job01_LoginOpensMainWithEmployeeAndTickingClock()
+        public void LoginOpensMainWithEmployeeAndTickingClock()
         {
             Ui.NewDataFile();
             SQLAssistant.ExecuteNonQuery("INSERT INTO T_Options(Province,City) VALUES('440000','440100')");
@@ -60,7 +60,7 @@ namespace HouseAgentCS.Tests
         }
 
         [Fact]
-        public void Job02_CityChosenOnFirstStartGivesTheDistricts()
+        public void CityChosenOnFirstStartGivesTheDistricts()
         {
             Ui.NewDataFile();
             DialogResult result;
@@ -96,7 +96,7 @@ namespace HouseAgentCS.Tests
         }
 
         [Fact]
-        public void Job03_HomePageInMainPanel()
+        public void HomePageInMainPanel()
         {
             using (frmMain main = Ui.StartMain())
             {
@@ -111,7 +111,7 @@ namespace HouseAgentCS.Tests
         }
 
         [Fact]
-        public void Job04_PaidServicesDialog()
+        public void PaidServicesDialog()
         {
             using (frmMain main = Ui.StartMain())
             {
@@ -123,7 +123,7 @@ namespace HouseAgentCS.Tests
         }
 
         [Fact]
-        public void Job05_AddHouseSavesOwnerHouseAndFacilities()
+        public void AddHouseSavesOwnerHouseAndFacilities()
         {
             using (frmMain main = Ui.StartMain())
             {
@@ -138,7 +138,7 @@ namespace HouseAgentCS.Tests
         }
 
         [Fact]
-        public void Job06_HouseListAddEditQueryDelete()
+        public void HouseListAddEditQueryDelete()
         {
             using (frmMain main = Ui.StartMain())
             {
@@ -183,7 +183,7 @@ namespace HouseAgentCS.Tests
         }
 
         [Fact]
-        public void Job07_AddCustomerSavesCustomerHouseAndFacilities()
+        public void AddCustomerSavesCustomerHouseAndFacilities()
         {
             using (frmMain main = Ui.StartMain())
             {
@@ -207,7 +207,7 @@ namespace HouseAgentCS.Tests
         }
 
         [Fact]
-        public void Job08_CustomerListAddEditQueryDelete()
+        public void CustomerListAddEditQueryDelete()
         {
             using (frmMain main = Ui.StartMain())
             {
@@ -255,7 +255,7 @@ namespace HouseAgentCS.Tests
         }
 
         [Fact]
-        public void Job09_AddEmployee()
+        public void AddEmployee()
         {
             using (frmMain main = Ui.StartMain())
             {
@@ -266,7 +266,7 @@ namespace HouseAgentCS.Tests
         }
 
         [Fact]
-        public void Job10_EmployeeListAddEditQueryDelete()
+        public void EmployeeListAddEditQueryDelete()
         {
             using (frmMain main = Ui.StartMain())
             {
@@ -296,7 +296,7 @@ namespace HouseAgentCS.Tests
         }
 
         [Fact]
-        public void Job11And16_ToolAndHelpButtonsReachTheStandIns()
+        public void ToolAndHelpButtonsReachTheStandIns()
         {
             using (frmMain main = Ui.StartMain())
             {
@@ -306,7 +306,7 @@ namespace HouseAgentCS.Tests
         }
 
         [Fact]
-        public void Job12_CalendarShowsTwelveMonthsAndCloses()
+        public void CalendarShowsTwelveMonthsAndCloses()
         {
             using (frmMain main = Ui.StartMain())
             {
@@ -321,7 +321,7 @@ namespace HouseAgentCS.Tests
         }
 
         [Fact]
-        public void Job13_ChangePassword()
+        public void ChangePassword()
         {
             using (frmMain main = Ui.StartMain())
             {
@@ -343,7 +343,7 @@ namespace HouseAgentCS.Tests
         }
 
         [Fact]
-        public void Job14_UsersListAddEdit()
+        public void UsersListAddEdit()
         {
             using (frmMain main = Ui.StartMain())
             {
@@ -369,7 +369,7 @@ namespace HouseAgentCS.Tests
         }
 
         [Fact]
-        public void Job15_BaseDataAddRenameDelete()
+        public void BaseDataAddRenameDelete()
         {
             using (frmMain main = Ui.StartMain())
             {
@@ -399,7 +399,7 @@ namespace HouseAgentCS.Tests
         }
 
         [Fact]
-        public void Job17_AboutAndFeedbackDialogs()
+        public void AboutAndFeedbackDialogs()
         {
             using (frmMain main = Ui.StartMain())
             {
@@ -414,7 +414,7 @@ namespace HouseAgentCS.Tests
         }
 
         [Fact]
-        public void Job18_EveryExitClosesMain()
+        public void EveryExitClosesMain()
         {
             foreach (string key in new[] { "TBHSExit", "TBCUExit", "TBEMPExit", "TBSYSExit", "TBHPExit" })
             {
