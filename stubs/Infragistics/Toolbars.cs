@@ -94,19 +94,20 @@ namespace Infragistics.Win.UltraWinToolbars
         /// A hosted text box or combo is disposed with its form; left to the finalizer, Mono would lay it
         /// out from the finalizer thread, after the display may be gone.
         /// </summary>
+        internal static T Hosted<T>(T item) where T : ToolStripControlHost
+        {
+            GC.SuppressFinalize(item);
+            GC.SuppressFinalize(item.Control);
+            return item;
+        }
+
+        /// <summary>A hosted, bordered text box kept at least the tool's width wide.</summary>
         internal static ToolStripTextBox TextBox(string key, int width)
         {
             ToolStripTextBox box = Hosted(new ToolStripTextBox(key));
             box.BorderStyle = BorderStyle.FixedSingle;
             box.TextBox.MinimumSize = new System.Drawing.Size(width, 0);
             return box;
-        }
-
-        internal static T Hosted<T>(T item) where T : ToolStripControlHost
-        {
-            GC.SuppressFinalize(item);
-            GC.SuppressFinalize(item.Control);
-            return item;
         }
     }
 
